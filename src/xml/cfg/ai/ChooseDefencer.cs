@@ -1,0 +1,22 @@
+using System.Xml;
+
+using xml.cfg.ai;
+
+namespace xml.cfg.ai {
+    /// <summary>
+    /// Adds no fields; the type itself is the whole setting, so only the base data is written and
+    /// read.
+    /// </summary>
+    public class ChooseDefencer: ChooseTargetPolicy {
+        public override void Write(System.IO.TextWriter _1) {
+            base.Write(_1);
+        }
+        public override void Read(System.Xml.XmlNode _1) {
+            base.Read(_1);
+            foreach(XmlNode tmp in XmlMarshaller.GetChilds(_1)) {
+                switch(tmp.Name) {
+                }
+            }
+        }
+    }
+}

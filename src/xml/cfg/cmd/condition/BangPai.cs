@@ -1,0 +1,30 @@
+using xml;
+using System.IO;
+using System.Xml;
+
+namespace xml.cfg.cmd.condition
+{
+	// 帮派建设度
+	public class BangPai : FixCurrency
+	{
+		/// <summary>
+		/// Adds no fields. The amount is written by the base class.
+		/// </summary>
+		public override void Write(TextWriter w)
+		{
+			base.Write(w);
+		}
+
+		/// <summary>
+		/// Only the base amount is read. Any other child is ignored.
+		/// </summary>
+		public override void Read(XmlNode xmlNode)
+		{
+			base.Read(xmlNode);
+			foreach(var n in GetChilds(xmlNode)) {
+				switch(n.Name) {
+				} // switch
+			} // foreach
+		} // Read
+	} // BangPai
+} // xml.cfg.cmd.condition

@@ -1,0 +1,34 @@
+using xml;
+using System.IO;
+using System.Xml;
+
+namespace xml.cfg.cmd.condition
+{
+	// 最小VIP等级
+	public class MinVipLevel : Condition
+	{
+		// 等级
+		public int level = 0;
+
+		public override void Write(TextWriter w)
+		{
+			base.Write(w);
+			// The VIP level is written unchecked. Zero is the default.
+			Write(w, "level", level);
+		}
+
+		public override void Read(XmlNode xmlNode)
+		{
+			base.Read(xmlNode);
+			foreach(var n in GetChilds(xmlNode)) {
+				switch(n.Name) {
+				case "level":
+					// If the element is absent, level stays 0. A repeated element keeps the last
+					// value.
+					level = ReadInt(n);
+					break;
+				} // switch
+			} // foreach
+		} // Read
+	} // MinVipLevel
+} // xml.cfg.cmd.condition

@@ -1,0 +1,39 @@
+using System.IO;
+using System.Xml;
+
+namespace xml.cfg.common
+{
+	///<summary>
+	///计数类型
+	///</summary>
+	public class CountType : XmlMarshaller {
+		public int id = 0;
+		public string name = "";
+		
+		public CountType(){
+		}
+		/// <summary>
+		/// Same id and name layout as the other type tables.
+		/// </summary>
+		public override void Write(TextWriter _1) {
+			Write(_1, "id", id);
+			Write(_1, "name", name);
+		}
+		
+		/// <summary>
+		/// Absent elements keep id 0 and an empty name.
+		/// </summary>
+		public override void Read(XmlNode _1) {
+			foreach (XmlNode _2 in GetChilds(_1)) {
+				switch (_2.Name) {
+				case "id":
+					id = ReadInt(_2);
+					break;
+				case "name":
+					name = ReadString(_2);
+					break;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System.IO;
+using System.Xml;
+
+namespace xml.cfg.ui{
+	/// <summary>
+	/// Same pattern as Vector2 with a z child. Unknown child names are skipped, and an absent axis
+	/// stays 0.
+	/// </summary>
+	public class Vector3 : XmlMarshaller{
+		public float x = 0f;
+		public float y = 0f;
+		public float z = 0f;
+		public override void Write(TextWriter _1){
+			XmlMarshaller.Write(_1, "x", x);
+			XmlMarshaller.Write(_1, "y", y);
+			XmlMarshaller.Write(_1, "z", z);
+		}
+		public override void Read(XmlNode _1){
+			foreach(var _2 in XmlMarshaller.GetChilds(_1)){
+				switch(_2.Name){
+					case "x":
+						x = XmlMarshaller.ReadFloat(_2);
+						break;
+					case "y":
+						y = XmlMarshaller.ReadFloat(_2);
+						break;
+					case "z":
+						z = XmlMarshaller.ReadFloat(_2);
+						break;
+				} 
+			} 
+		} 
+	} 
+} 
