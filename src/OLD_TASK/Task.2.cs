@@ -245,29 +245,6 @@ namespace OLD_TASK {
     }
 
 
-    #region 触发完成任务的特定事件
-    /// <summary>
-    /// 特定事件类型
-    /// </summary>
-    public enum FinishSpecialEventType
-    {
-	    /// <summary>
-	    /// 挖矿
-	    /// </summary>
-	    MiningType			= 0,
-	    /// <summary>
-	    /// 经验采集
-	    /// </summary>
-	    SpiritExpType		= 1,
-	    /// <summary>
-	    /// 金钱采集
-	    /// </summary>
-	    SpiritMoneyType		= 2,
-	    /// <summary>
-	    /// 门派采集
-	    /// </summary>
-	    SpiritFactionType	= 3,
-    }
-    #endregion
+
 
 }

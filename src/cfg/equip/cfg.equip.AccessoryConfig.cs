@@ -1,5 +1,4 @@
 namespace cfg.equip {
-using Protocol;
 
 /** 饰品配置表id
 */

@@ -1,6 +1,5 @@
 namespace cfg.equip {
 using System.Collections.Generic;
-using Protocol;
 
 /** 饰品生成假数据表
 */

@@ -1,5 +1,4 @@
 namespace cfg.equip {
-using Protocol;
 
 public sealed class AccessoryProperty : CfgObject 
 {

@@ -1,5 +1,4 @@
 namespace cfg.exchange {
-using Protocol;
 
 /** 拍卖行服务器配置参数
 */

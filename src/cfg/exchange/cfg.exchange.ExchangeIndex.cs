@@ -1,5 +1,4 @@
 namespace cfg.exchange {
-using Protocol;
 
 /** 交易分类
 */

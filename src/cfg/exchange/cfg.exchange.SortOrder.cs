@@ -1,5 +1,4 @@
 namespace cfg.exchange {
-using Protocol;
 
 public sealed class SortOrder 
 {

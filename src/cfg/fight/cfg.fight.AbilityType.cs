@@ -1,5 +1,4 @@
 namespace cfg.fight {
-using Protocol;
 
 /// <summary>
 /// Values run 0 to 7; NULL is -1.

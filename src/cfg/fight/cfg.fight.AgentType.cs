@@ -1,5 +1,4 @@
 namespace cfg.fight {
-using Protocol;
 
 /**
 * @brief 战斗对象类型

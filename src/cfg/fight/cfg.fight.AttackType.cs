@@ -1,5 +1,4 @@
 namespace cfg.fight {
-using Protocol;
 
 /** 攻击类型
 * 根据用户技能伤害表相应调整

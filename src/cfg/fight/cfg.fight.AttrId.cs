@@ -1,5 +1,4 @@
 namespace cfg.fight {
-using Protocol;
 
 /// <summary>
 /// NULL is -1. Base ids run 0 to 30, with BASE_ATTR_END = 31 one past the last. Extended ids start

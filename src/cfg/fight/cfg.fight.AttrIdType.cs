@@ -1,5 +1,4 @@
 namespace cfg.fight {
-using Protocol;
 
 public sealed class AttrIdType : CfgObject 
 {

@@ -1,6 +1,5 @@
 namespace cfg.fight {
 using System.Collections.Generic;
-using Protocol;
 
 /** 属性序列
 */

@@ -1,6 +1,5 @@
 namespace cfg.fight {
 using System.Collections.Generic;
-using Protocol;
 
 /** 阵营相互关系
 */

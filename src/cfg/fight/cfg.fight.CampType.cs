@@ -1,5 +1,4 @@
 namespace cfg.fight {
-using Protocol;
 
 /// <summary>
 /// NULL is -1; values 0 to 7 are contiguous.

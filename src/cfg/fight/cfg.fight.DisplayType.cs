@@ -1,5 +1,4 @@
 namespace cfg.fight {
-using Protocol;
 
 /// <summary>
 /// NULL is -1; valid values run 1 to 3.

@@ -1,5 +1,4 @@
 namespace cfg.fight {
-using Protocol;
 
 /** 扩展属性表
 */

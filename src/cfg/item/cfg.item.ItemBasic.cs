@@ -1,5 +1,4 @@
 namespace cfg.item {
-using Protocol;
 
 /// <summary>
 /// Base of every item record; each subclass constructor calls this first, so these fields always

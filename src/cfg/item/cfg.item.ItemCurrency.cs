@@ -1,5 +1,4 @@
 namespace cfg.item {
-using Protocol;
 
 /** 货币道具
 */

@@ -1,5 +1,4 @@
 namespace cfg.item {
-using Protocol;
 
 /** 强化材料
 */

@@ -1,5 +1,4 @@
 namespace cfg.item {
-using Protocol;
 
 /** 组合出的物品
 */

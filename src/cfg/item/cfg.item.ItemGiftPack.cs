@@ -1,5 +1,4 @@
 namespace cfg.item {
-using Protocol;
 
 /** 礼包物品
 */

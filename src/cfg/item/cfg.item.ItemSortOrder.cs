@@ -1,5 +1,4 @@
 namespace cfg.item {
-using Protocol;
 
 /** 物品排序规则
 */

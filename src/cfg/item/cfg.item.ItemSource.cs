@@ -1,5 +1,4 @@
 namespace cfg.item {
-using Protocol;
 
 /// <summary>
 /// Base of the source records; id and name are read before any subclass fields.

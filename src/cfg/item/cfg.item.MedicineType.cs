@@ -1,5 +1,4 @@
 namespace cfg.item {
-using Protocol;
 
 public sealed class MedicineType 
 {

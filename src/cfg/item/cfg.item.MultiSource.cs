@@ -1,6 +1,5 @@
 namespace cfg.item {
 using System.Collections.Generic;
-using Protocol;
 
 /// <summary>
 /// Source record that holds a counted list of SourceInfo entries.

@@ -1,5 +1,4 @@
 namespace cfg.item {
-using Protocol;
 
 /// <summary>
 /// Fixed layout: two strings then three ints.

@@ -1,4 +1,3 @@
-using xml.Ann;
 using System.IO;
 using System.Xml;
 using System.Collections.Generic;

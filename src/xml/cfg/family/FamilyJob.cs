@@ -1,4 +1,3 @@
-using xml.Ann;
 using System.IO;
 using System.Xml;
 using System.Collections.Generic;
@@ -44,7 +43,7 @@ namespace xml.cfg.family
 			XmlMarshaller.Write(_1,"name",this.name);
 			// Checked after jobid and name are already written, so a bad name leaves a partial
 			// record in the writer before the exception.
-			if(!family.Enums.FamilyJobEnum.Contains(this.name))
+			if(!Enums.FamilyJobEnum.Contains(this.name))
 				throw new Exception("FamilyJobEnum.name=" + this.name + " isn't valid enum value");
 			XmlMarshaller.Write(_1,"displayname",this.displayname);
 			XmlMarshaller.Write(_1,"enrollperm",this.enrollperm);

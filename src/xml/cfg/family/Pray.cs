@@ -2,6 +2,8 @@ using System.IO;
 using System.Xml;
 using xml.cfg.cmd.action;
 using xml.cfg.cmd.condition;
+using BangGong = xml.cfg.cmd.action.BangGong;
+using FixCurrency = xml.cfg.cmd.condition.FixCurrency;
 
 namespace xml.cfg.family
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.IO;
 using common;
-using Log;
 
 /// <summary>
 /// This class groups IndexedPolygonRegion entries under one id. Each region keeps its own id and

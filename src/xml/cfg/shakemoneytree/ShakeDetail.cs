@@ -2,6 +2,7 @@ using System.IO;
 using System.Xml;
 using xml.cfg.cmd.condition;
 using xml.cfg.cmd.action;
+using YuanBao = xml.cfg.cmd.condition.YuanBao;
 
 namespace xml.cfg.shakemoneytree
 {

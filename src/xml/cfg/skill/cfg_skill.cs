@@ -1,6 +1,5 @@
 using System.IO;
 using System.Xml;
-using xml.lvl;
 using System;
 using System.Collections.Generic;
 using xml.cfg.cmd.action;

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Xml;
-using xml.lvl;
 using System.Collections.Generic;
 using xml.cfg.cmd.condition;
 using xml.cfg.equip;

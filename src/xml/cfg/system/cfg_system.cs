@@ -1,6 +1,5 @@
 using System.IO;
 using System.Xml;
-using xml.lvl;
 using System;
 using xml.cfg.cmd.action;
 using xml.cfg.cmd.condition;
