@@ -52,7 +52,7 @@ namespace MMOTaskEditor
             if (result == DialogResult.OK)
             {
                 int taskid = dlg.curSelectedTaskId;
-                Task task = cfg.role.TaskManager.Instance.GetTask(taskid);
+                Task task = TaskManager.Instance.GetTask(taskid);
                 labelRewardTask.Text = task.filepath;
                 // The label shows the chosen task's file path; the id is only stored after that
                 // lookup has returned.

@@ -29,4 +29,38 @@ public enum ShowHideType {
 	eShowHideTypeGFX = 2,
 }
 
+/// <summary>
+/// Task tree image indices: FILE is read-only (not locked here), LOCKED is writable (locked here).
+/// </summary>
+public enum ETaskImage {
+	FILE = 0,
+	LOCKED = 1,
+}
+
+/// <summary>
+/// Ids in the tasktype table.
+/// </summary>
+public enum ETaskType {
+	ETaskTypeRing = 4,
+}
+
+/// <summary>
+/// The dialogue enums below are indices into the xml.cfg.Enums lists of the same name.
+/// </summary>
+public enum EDialoguePosType {
+	Left = 1,
+	right = 2,
+}
+
+public enum EDialogueRoleType {
+	Role = 1,
+	Npc = 2,
+}
+
+public enum EDialogueActionType {
+	close = 1,
+	Next = 3,
+	stop = 4,
+}
+
 }

@@ -1,6 +1,9 @@
 using OLD_TASK;
 using xml.cfg;
 using xml.cfg.task;
+using DialogueInfo = xml.cfg.task.DialogueInfo;
+using KillMonsterData = xml.cfg.task.KillMonsterData;
+using FinishSpecialEventData = xml.cfg.task.FinishSpecialEventData;
 
 namespace MMOTaskEditor
 {
@@ -15,7 +18,7 @@ namespace MMOTaskEditor
         /// </summary>
         public static void ExportData(MMOTaskEditor taskEditor)
         {
-            string outPath = @"E:\luxianres\Tools\TaskEditorData\data";
+            string outPath = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["oldTaskDataPath"].Value;
             OLD_TASK.TaskManager.Instance.Load(outPath);
 
             foreach (var kv in OLD_TASK.TaskManager.Instance.m_Tasks)

@@ -575,7 +575,7 @@ namespace MMOTaskEditor
                 checkBoxAutoBeTriggered.Checked = task.basic.autobetrigger;
                 checkBoxAutoFinish.Checked = task.basic.autofinish;
                 // Ring talk text is editable only for ring tasks. For other types it is cleared.
-                if (task.basic.tasktype == (int)ETaskType.RING)
+                if (task.basic.tasktype == (int)ETaskType.ETaskTypeRing)
                 {
                     textBoxRingTaskTalk.Enabled = true;
                     textBoxRingTaskTalk.Text = task.basic.ringtasktalk;

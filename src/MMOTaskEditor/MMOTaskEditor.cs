@@ -655,6 +655,7 @@ namespace MMOTaskEditor
         {
             if (!CheckWorkspacePath())
                 return;
+            ExportOldData.ExportData(this);
         }
 
         public void SetWorkspacePath(string folderPath)
