@@ -54,7 +54,7 @@ namespace SharpSvn
             {
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
             };
-            psi.EnvironmentVariables["LC_ALL"] = "C";
+            psi.EnvironmentVariables["LC_ALL"] = "C.UTF-8";
             using (var p = Process.Start(psi))
             {
                 p.StandardOutput.ReadToEndAsync();

@@ -31,6 +31,27 @@ namespace MMOTaskEditor.Tests
 
         public TreeView Tree { get { return Editor.GetTreeView(); } }
 
+        /// <summary>Toolbar New, with the name given in the new-quest dialog.</summary>
+        public void NewQuest(string name)
+        {
+            Modals.On<NewTaskDlg>(dlg =>
+            {
+                Ui.Text(dlg, "textBox_Name", name);
+                Ui.Click(dlg, "button_OK_Click");
+            });
+            Ui.Click(Editor, "ToolButtonNewTask_Click");
+        }
+
+        public void Save()
+        {
+            Ui.Click(Editor, "ToolButtonSave_Click");
+        }
+
+        public static string Setting(string key)
+        {
+            return System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings[key].Value;
+        }
+
         public string File(string name)
         {
             return System.IO.Path.Combine(Svn.Workspace, name + ".xml");

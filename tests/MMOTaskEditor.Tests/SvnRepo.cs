@@ -32,6 +32,7 @@ namespace MMOTaskEditor.Tests
         private static string Run(string file, string args, params string[] env)
         {
             ProcessStartInfo psi = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            psi.EnvironmentVariables["LC_ALL"] = "C.UTF-8";
             foreach (string e in env)
                 psi.EnvironmentVariables[e.Split('=')[0]] = e.Substring(e.IndexOf('=') + 1);
             using (Process p = Process.Start(psi))

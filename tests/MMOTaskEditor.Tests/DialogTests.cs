@@ -1,0 +1,175 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using xml.cfg.task;
+
+namespace MMOTaskEditor.Tests
+{
+    public class DialogTests
+    {
+        /// <summary>Starts the editor with a new quest "q" current in the window.</summary>
+        private static EditorSession Quest()
+        {
+            var s = new EditorSession();
+            s.Modals.On<NewTaskDlg>(d => { Ui.Text(d, "textBox_Name", "q"); Ui.Click(d, "button_OK_Click"); });
+            Ui.Click(s.Editor, "ToolButtonNewTask_Click");
+            return s;
+        }
+
+        private static Task Saved(EditorSession s)
+        {
+            Ui.Click(s.Editor, "ToolButtonSave_Click");
+            Assert.Contains("保存任务成功！", s.Modals.Messages);
+            return TaskManager.LoadFile(s.File("q"));
+        }
+
+        [Fact]
+        public void WildcardInfoListsTheShippedWildcards()
+        {
+            using (var s = new EditorSession())
+            {
+                string[] rows = null;
+                s.Modals.On<WildcardInfoDlg>(d =>
+                {
+                    rows = Ui.Get<ListView>(d, "listView").Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).ToArray();
+                    Ui.Click(d, "buttonOK_Click");
+                });
+                Ui.Click(s.Editor, "ToolButtonWildcard_Click");
+                Assert.Contains("$S1$ 男：他  女：她", rows);
+                Assert.Contains("$P1$ 青云门：青云门  天音寺：天音寺  鬼王宗：鬼王宗  合欢派：合欢派", rows);
+            }
+        }
+
+        [Fact]
+        public void RewardTransferLocationReachesTheQuest()
+        {
+            using (var s = Quest())
+            {
+                s.Modals.On<SetLocationDlg>(d =>
+                {
+                    Ui.Text(d, "textBoxX", "1.5");
+                    Ui.Text(d, "textBoxY", "-2");
+                    Ui.Text(d, "textBoxZ", "3");
+                    Ui.Text(d, "textBoxWorldMapId", "5");
+                    Ui.Click(d, "buttonOK_Click");
+                });
+                Ui.Click(s.Editor, "button_TransferToLocation_Click");
+                LocationPointData p = Saved(s).reward.transfertolocation;
+                Assert.Equal(new[] { 1.5f, -2f, 3f, 5f }, new[] { p.x, p.y, p.z, p.worldmapid });
+            }
+        }
+
+        [Fact]
+        public void CompleteLocationIsTakenOnOkAndKeptOnCancel()
+        {
+            using (var s = Quest())
+            {
+                s.Modals.On<SetLocationRangeDlg>(d =>
+                {
+                    Ui.Text(d, "textBoxMinX", "1");
+                    Ui.Text(d, "textBoxMaxX", "9");
+                    Ui.Text(d, "textBoxWorldMapId", "4");
+                    Ui.Click(d, "buttonOK_Click");
+                });
+                Ui.Click(s.Editor, "buttonCompleteGoToLocation_Click");
+                s.Modals.On<SetLocationRangeDlg>(d =>
+                {
+                    Ui.Text(d, "textBoxMaxX", "20");
+                    Ui.Text(d, "textBoxWorldMapId", "6");
+                    Ui.Click(d, "buttonCancel_Click");
+                });
+                Ui.Click(s.Editor, "buttonCompleteGoToLocation_Click");
+                LocationRangeData r = Saved(s).complete.location;
+                Assert.Equal(new[] { 1f, 9f, 4f }, new[] { r.minx, r.maxx, r.worldmapid });
+            }
+        }
+
+        [Fact]
+        public void NpcShowHideGroupReachesTheQuest()
+        {
+            using (var s = Quest())
+            {
+                s.Modals.On<SetShowHideGroupDlg>(d =>
+                {
+                    Ui.Get<ListBox>(d, "listBox_AllNpc").SelectedValue = 100001;
+                    Ui.Click(d, "button_Add_Click");
+                    Ui.Get<CheckBox>(d, "checkBoxAccept").Checked = true;
+                    Ui.Click(d, "buttonOK_Click");
+                });
+                s.Modals.On<SetShowHideDlg>(d =>
+                {
+                    Ui.Click(d, "button_ShowHide1_Click");
+                    Ui.Text(d, "textBoxScene", "7");
+                    Ui.Click(d, "buttonOK_Click");
+                });
+                Ui.Click(s.Editor, "buttonNPCShowHide_Click");
+                ShowHideData data = Saved(s).basic.npcshowhide;
+                Assert.Equal(7, data.worldmapid);
+                Assert.Equal(new[] { 100001 }, data.showhide.Single().allid);
+                Assert.True(data.showhide[0].showhideaccept);
+            }
+        }
+
+        [Fact]
+        public void MonsterControllerTriggerReachesTheQuest()
+        {
+            using (var s = Quest())
+            {
+                s.Modals.On<SetMonsterControllerTriggerDlg>(d =>
+                {
+                    Ui.Text(d, "textBoxControllerId", "12");
+                    Ui.Get<CheckBox>(d, "checkBoxTrigger").Checked = true;
+                    Ui.Click(d, "button_Add_Click");
+                    Ui.Click(d, "buttonOK_Click");
+                });
+                Ui.Click(s.Editor, "buttonMonsterTrigger_Click");
+                MonsterController c = Saved(s).basic.monstercontroller.Single();
+                Assert.Equal(12, c.controllerid);
+                Assert.True(c.trigger);
+            }
+        }
+
+        [Fact]
+        public void MoreHintRefusesUnknownWildcardAndTakesAValidOne()
+        {
+            using (var s = Quest())
+            {
+                bool openAndUnchanged = false;
+                s.Modals.On<SetMoreTaskHintDlg>(d =>
+                {
+                    string before = d.hint1;
+                    Ui.Text(d, "textBoxHint1", "去见$S9$");
+                    Ui.Click(d, "buttonOK_Click");
+                    openAndUnchanged = d.Visible && d.DialogResult == DialogResult.None && d.hint1 == before;
+                    Ui.Text(d, "textBoxHint1", "去见$S1$");
+                    Ui.Text(d, "textBoxHint2", "$P2$已完成");
+                    Ui.Click(d, "buttonOK_Click");
+                });
+                Ui.Click(s.Editor, "buttonMoreHint_Click");
+                Assert.Contains("通配符填写错误！", s.Modals.Messages);
+                Assert.True(openAndUnchanged);
+                HintInfo hints = Saved(s).basic.hints;
+                Assert.Equal("去见$S1$", hints.unacceptedhint);
+                Assert.Equal("$P2$已完成", hints.donehint);
+            }
+        }
+
+        [Fact]
+        public void RewardSkillReachesTheQuest()
+        {
+            using (var s = Quest())
+            {
+                s.Modals.On<SetRewardSkillDlg>(d =>
+                {
+                    Ui.Text(d, "textBoxSkillId", "4");
+                    Ui.Text(d, "textBoxSkillLevel", "2");
+                    Ui.Click(d, "button_Add_Click");
+                    Ui.Click(d, "buttonOK_Click");
+                });
+                Ui.Click(s.Editor, "buttonRewardSkill_Click");
+                SkillInfo skill = Saved(s).reward.rewardskill.Single();
+                Assert.Equal(new[] { 4, 2 }, new[] { skill.skillid, skill.skilllevel });
+            }
+        }
+    }
+}
