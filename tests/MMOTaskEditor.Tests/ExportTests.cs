@@ -48,7 +48,7 @@ namespace MMOTaskEditor.Tests
             OLD_TASK.Task a = Old(20001, "old1");
             a.Base.NpcDialogue = new[] { new DialogueInfo { Npc = DialogueNpcType.Me, NpcId = 0, Pos = DialoguePos.Right, Action = DialogueAction.Link, DialogContent = "你好" } };
             a.Complete.KillMonster = new[] { new OLD_TASK.KillMonsterData { MonsterId = 88, MonsterCount = 5 }, new OLD_TASK.KillMonsterData() };
-            a.Complete.FinishSpecialEvent = new[] { new OLD_TASK.FinishSpecialEventData { Id = 3, Count = 2, EventType = FinishSpecialEventType.UsingSkillType } };
+            a.Complete.FinishSpecialEvent = new[] { new OLD_TASK.FinishSpecialEventData { Id = 3, Count = 2, EventType = OLD_TASK.FinishSpecialEventType.UsingSkillType } };
             a.Reward.RewardItem.ItemId.AddRange(new uint[] { 501, 0, 502 });
             a.Reward.RewardItem.ItemCount.AddRange(new uint[] { 2, 0, 3 });
             OLD_TASK.Task b = Old(20002, "old2");
