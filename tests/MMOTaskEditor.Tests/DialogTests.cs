@@ -11,14 +11,13 @@ namespace MMOTaskEditor.Tests
         private static EditorSession Quest()
         {
             var s = new EditorSession();
-            s.Modals.On<NewTaskDlg>(d => { Ui.Text(d, "textBox_Name", "q"); Ui.Click(d, "button_OK_Click"); });
-            Ui.Click(s.Editor, "ToolButtonNewTask_Click");
+            s.NewQuest("q");
             return s;
         }
 
         private static Task Saved(EditorSession s)
         {
-            Ui.Click(s.Editor, "ToolButtonSave_Click");
+            s.Save();
             Assert.Contains("保存任务成功！", s.Modals.Messages);
             return TaskManager.LoadFile(s.File("q"));
         }
