@@ -424,6 +424,7 @@ namespace MMOTaskEditor
                 if (!string.IsNullOrEmpty(currentFilePath))
                 {
                     curTask = TaskManager.LoadFile(currentFilePath);
+                    TaskManager.Instance.ModifyTask(curTask);
                     ShowTask(curTask);
                 }
             }
@@ -486,8 +487,10 @@ namespace MMOTaskEditor
                     {
                         try
                         {
-                            // Any exception while removing the node or clearing the form is
-                            // swallowed, which also skips RemoveTask.
+                            // The task leaves the manager first, so it can no longer be saved
+                            // back. Any exception while removing the node or clearing the form
+                            // is swallowed.
+                            TaskManager.Instance.RemoveTask(id);
                             treeView.SelectedNode.Remove();
                             int curid = 0;
                             try
@@ -506,9 +509,6 @@ namespace MMOTaskEditor
                                 Task noshowtask = new Task();
                                 ShowTask(noshowtask);
                             }
-                            // The task is dropped from the manager only after its node is removed
-                            // and the form is cleared.
-                            TaskManager.Instance.RemoveTask(id);
                         }
                         catch { }
                     }
@@ -534,6 +534,7 @@ namespace MMOTaskEditor
                     try
                     {
                         curTask = TaskManager.LoadFile(currentFilePath);
+                        TaskManager.Instance.ModifyTask(curTask);
                         ShowTask(curTask);
                     }
                     catch

@@ -143,6 +143,7 @@ namespace MMOTaskEditor
             
             task.accept.rolelevelmax = maxlevel;
 
+            minlevel = 0;
             try
             {
                 minlevel = Convert.ToInt32(textBoxFactionLevelMin.Text);
@@ -152,6 +153,7 @@ namespace MMOTaskEditor
             
             task.accept.factionlevelmin = minlevel;
             
+            maxlevel = 0;
             try
             {
                 maxlevel = Convert.ToInt32(textBoxFactionLevelMax.Text);
@@ -268,6 +270,7 @@ namespace MMOTaskEditor
             {}
             task.reward.exp = reward;
 
+            reward = 0;
             try
             {
                 reward = Convert.ToInt32(textBoxRewardFactionExp.Text);

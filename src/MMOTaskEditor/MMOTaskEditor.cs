@@ -306,11 +306,11 @@ namespace MMOTaskEditor
             LoginDlg dlg = new LoginDlg();
             dlg.SetParam(this);
             DialogResult result = dlg.ShowDialog();
-            // If the login dialog is not confirmed the form closes. OnClosing skips its checks
-            // because isLogin is still false.
+            // If the login dialog is not confirmed the form closes once the message loop runs,
+            // so that the loop ends too. OnClosing skips its checks because isLogin is still false.
             if (result != DialogResult.OK)
             {
-                this.Close();
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
             else
             {

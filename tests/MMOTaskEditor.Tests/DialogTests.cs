@@ -170,5 +170,28 @@ namespace MMOTaskEditor.Tests
                 Assert.Equal(new[] { 4, 2 }, new[] { skill.skillid, skill.skilllevel });
             }
         }
+
+        [Fact]
+        public void RewardSkillDialogRefusesAFifthSkillButStillChangesALevel()
+        {
+            using (var s = Quest())
+            {
+                s.Modals.On<SetRewardSkillDlg>(d =>
+                {
+                    foreach (string id in new[] { "101", "205", "301", "302", "303", "101" })
+                    {
+                        Ui.Text(d, "textBoxSkillId", id);
+                        Ui.Text(d, "textBoxSkillLevel", id == "101" ? "3" : "1");
+                        Ui.Click(d, "button_Add_Click");
+                    }
+                    Ui.Click(d, "buttonOK_Click");
+                });
+                Ui.Click(s.Editor, "buttonRewardSkill_Click");
+                Assert.Equal(new[] { "最多只能添加4个奖励技能！" }, s.Modals.Messages);
+                Task task = Saved(s);
+                Assert.Equal(new[] { 101, 205, 301, 302 }, task.reward.rewardskill.Select(k => k.skillid).OrderBy(k => k));
+                Assert.Equal(3, task.reward.rewardskill.Single(k => k.skillid == 101).skilllevel);
+            }
+        }
     }
 }

@@ -37,6 +37,47 @@ namespace MMOTaskEditor.Tests
         }
 
         [Fact]
+        public void ANonNumberInTheFactionBoxesSavesZero()
+        {
+            using (var s = new EditorSession())
+            {
+                s.NewQuest("q");
+                Ui.Text(s.Editor, "textBoxRoleLevelMin", "10");
+                Ui.Text(s.Editor, "textBoxRoleLevelMax", "20");
+                Ui.Text(s.Editor, "textBoxRewardExp", "2500");
+                foreach (string box in new[] { "textBoxFactionLevelMin", "textBoxFactionLevelMax", "textBoxRewardFactionExp" })
+                    Ui.Text(s.Editor, box, "abc");
+                s.Save();
+
+                Task task = TaskManager.LoadFile(s.File("q"));
+                Assert.Equal(new[] { 10, 20, 2500, 0, 0, 0 }, new[] { task.accept.rolelevelmin, task.accept.rolelevelmax, task.reward.exp, task.accept.factionlevelmin, task.accept.factionlevelmax, task.reward.factionexp });
+            }
+        }
+
+        [Theory]
+        [InlineData("ReloadTask")]
+        [InlineData("RevertSVN")]
+        public void AnEditMadeAfterReloadOrRevertReachesTheFile(string reload)
+        {
+            using (var s = new EditorSession())
+            {
+                s.NewQuest("q");
+                Ui.Click(s.Editor, reload);
+                // Revert releases the lock; Checkout takes it again and leaves the form as it is.
+                Ui.Click(s.Editor, "CheckoutTask");
+                s.Modals.On<SetMonsterControllerTriggerDlg>(d =>
+                {
+                    Ui.Text(d, "textBoxControllerId", "12");
+                    Ui.Click(d, "button_Add_Click");
+                    Ui.Click(d, "buttonOK_Click");
+                });
+                Ui.Click(s.Editor, "buttonMonsterTrigger_Click");
+                s.Save();
+                Assert.Equal(12, TaskManager.LoadFile(s.File("q")).basic.monstercontroller.Single().controllerid);
+            }
+        }
+
+        [Fact]
         public void AcceptHintWildcardIsCheckedOnSave()
         {
             using (var s = new EditorSession())

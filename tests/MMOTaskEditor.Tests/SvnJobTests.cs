@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -22,9 +23,30 @@ namespace MMOTaskEditor.Tests
         {
             using (var s = new EditorSession("wrong"))
             {
+                Application.DoEvents();
                 Assert.NotEmpty(s.Modals.Messages);
                 Assert.All(s.Modals.Messages, m => Assert.Equal("连接svn服务器失败，请检查参数是否填写正确或网络连接是否正常", m));
                 Assert.False(s.Editor.Visible);
+            }
+        }
+
+        [Fact]
+        public void ClosingTheLoginDialogWithoutLoggingInEndsTheProgram()
+        {
+            var psi = new ProcessStartInfo("mono", "\"" + new System.Uri(typeof(MMOTaskEditor).Assembly.CodeBase).LocalPath + "\"") { UseShellExecute = false, WorkingDirectory = Repo.Path("") };
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process p = Process.Start(psi))
+            {
+                try
+                {
+                    Assert.True(X11.CloseWindow("MMO任务编辑器", 60000));
+                    Assert.True(p.WaitForExit(20000));
+                }
+                finally
+                {
+                    if (!p.HasExited)
+                        p.Kill();
+                }
             }
         }
 
@@ -89,12 +111,17 @@ namespace MMOTaskEditor.Tests
         {
             using (var s = new EditorSession())
             {
+                int id = s.Editor.baseTaskID;
                 s.NewQuest("q");
                 Ui.Click(s.Editor, "DeleteTask");
                 Assert.Equal(new[] { "确定删除吗？" }, s.Modals.Messages);
                 Assert.DoesNotContain("q.xml", s.Svn.Svn("ls " + s.Svn.Url));
                 Assert.False(File.Exists(s.File("q")));
                 Assert.Empty(s.Tree.Nodes[0].Nodes);
+
+                s.Save();
+                Assert.Null(TaskManager.Instance.GetTask(id));
+                Assert.False(File.Exists(s.File("q")));
             }
         }
 
