@@ -61,9 +61,10 @@ public static class ExtendedBinarySearch
         while (left + 1 != right)
         {
             int mid = left + ((right - left) >> 1);
-            // Ordering uses plain float comparison while equality uses eps, so a key just below
-            // the search key sorts to the left but can still be the match found at right.
-            if (extract(list[mid]) < key)
+            // A key below the search key sorts to the left only when it is not within eps of it,
+            // so a near-equal key just below can still be the match found at right.
+            float v = extract(list[mid]);
+            if (v < key && !_IsEqual(v, key))
             {
                 left = mid;
             }
@@ -72,8 +73,7 @@ public static class ExtendedBinarySearch
                 right = mid;
             }
         }
-        // Only the first element at or above the key is tested, so a near-equal element just below
-        // the key is never reported as a match.
+        // Only the first element at or above the key, or within eps below it, is tested.
         if (right == n || !_IsEqual(extract(list[right]), key))
         {
             right = ~right;
@@ -119,7 +119,8 @@ public static class ExtendedBinarySearch
         while (left + 1 != right)
         {
             int mid = left + ((right - left) >> 1);
-            if (extract(list[mid]) < key)
+            float v = extract(list[mid]);
+            if (v < key && !_IsEqual(v, key))
             {
                 left = mid;
             }
