@@ -72,14 +72,15 @@ public static class ExtendedEnumerable
 
     public static T Max<T>(this IEnumerable<T> collection, Comparison<T> action)
     {
-        // The search starts from default(T), so the comparison must accept it; with value types an
-        // element that never beats the default is never chosen, and an empty collection returns
+        // The search starts from the first element, and an empty collection returns
         // the default.
         var result = default(T);
+        bool first = true;
         foreach (var item in collection)
         {
-            if (action(result, item) < 0)
+            if (first || action(result, item) < 0)
                 result = item;
+            first = false;
         }
         return result;
     }
@@ -97,10 +98,12 @@ public static class ExtendedEnumerable
     public static T Min<T>(this IEnumerable<T> collection, Comparison<T> action)
     {
         var result = default(T);
+        bool first = true;
         foreach (var item in collection)
         {
-            if (action(item, result) < 0)
+            if (first || action(item, result) < 0)
                 result = item;
+            first = false;
         }
         return result;
     }
