@@ -259,13 +259,22 @@ namespace MMOTaskEditor
 
             try
             {
-                // SVN errors from Unlock or Commit are swallowed here. The read-only check below
-                // decides what the user sees.
+                // SVN errors from Unlock are swallowed here. The read-only check below decides
+                // what the user sees.
                 sharpSvnClient.Unlock(file);
-                sharpSvnClient.Commit(file, new SvnCommitArgs { LogMessage = "save task" });
             }
             catch (SvnException)
             {
+            }
+            try
+            {
+                sharpSvnClient.Commit(file, new SvnCommitArgs { LogMessage = "save task" });
+            }
+            catch (SvnException ex)
+            {
+                this.Cursor = Cursors.Arrow;
+                MessageBox.Show(ex.Message + "\nError: " + ex.SvnErrorCode + Environment.NewLine, "svn checkin error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
             }
             bool isExirs = File.Exists(file);
             bool isWritale = true;
