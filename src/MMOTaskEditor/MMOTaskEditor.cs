@@ -743,9 +743,9 @@ namespace MMOTaskEditor
             }
             catch       //无权限修改时，不保存数据
             {
-                // If the temp file cannot be written, the quest is reported as unchanged, so no
-                // save prompt appears.
-                return true;
+                // If the temp file cannot be written, the quest is reported as changed, so the
+                // save prompt still appears.
+                return false;
             }
 
             bool equal = true;
@@ -771,9 +771,9 @@ namespace MMOTaskEditor
             }
             catch
             {
-                // If either file cannot be opened, for example when the quest has never been
-                // saved, it is also reported as unchanged.
-                return true;
+                // If either file cannot be opened, the quest is also reported as changed, unless
+                // its file is gone, as after Delete.
+                return !File.Exists(oriFile);
             }
 
             return equal;
