@@ -63,6 +63,7 @@ namespace MMOTaskEditor
                 }
                 if (searchResult.Count < 1)
                 {
+                    curSearchItemNameText = null;
                     MessageBox.Show("未找到匹配任务", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
