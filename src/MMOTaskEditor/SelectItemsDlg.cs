@@ -119,10 +119,9 @@ namespace MMOTaskEditor
                         if (professionId > 0)
                         {
                             item.SubItems.Add(getProfessionDesc(professionId));
-                            // Keyed by i, the position in collectData. This matches the row index
-                            // only while no earlier entry was skipped as null, duplicate or
-                            // unknown.
-                            itemProfessionDic[i] = professionId;
+                            // Keyed by the row index in listView, which skipped entries do not
+                            // advance.
+                            itemProfessionDic[item.Index] = professionId;
                         }
                         else item.SubItems.Add("");
                     }
@@ -249,8 +248,7 @@ namespace MMOTaskEditor
             
             SelectProfessionDlg dlg = new SelectProfessionDlg(settting, true);
             DialogResult result = dlg.ShowDialog();
-            // An empty list clears the cell but leaves any dictionary entry for this row, so
-            // OnClosing still writes the old faction.
+            // An empty list clears the cell and drops any dictionary entry for this row.
             if (settting.Count > 0)
             {
                 listView.SelectedItems[0].SubItems[3].Text = getProfessionDesc(settting[0]);
@@ -259,6 +257,7 @@ namespace MMOTaskEditor
             else
             {
                 listView.SelectedItems[0].SubItems[3].Text = "";
+                itemProfessionDic.Remove(id);
             }
         }
 
