@@ -242,8 +242,10 @@ namespace MMOTaskEditor
                         return;
                     }
 
-                    // The entry is updated before the monster lookup. The row is refreshed only
-                    // when the new monster id is in the config.
+                    // The entry and the row are updated only when the new monster id is in the
+                    // config.
+                    if (!cfg.CfgMgrTask.monster.ContainsKey(dlg.monsterId))
+                        return;
                     kmd.monsterid = dlg.monsterId;
                     kmd.monstercount = dlg.monsterCount;
                     kmd.dropitemid = dlg.dropItemId;
