@@ -421,11 +421,12 @@ namespace MMOTaskEditor
 
                 if (searchResult.Count < 1)
                 {
+                    curSearchItemNameText = null;
                     MessageBox.Show("未找到匹配项", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                // Stored only after a non-empty result, so a search that finds nothing leaves the
-                // previous text and index in place.
+                // Stored only after a non-empty result. A search that finds nothing clears the
+                // stored text, so the next search rebuilds the list.
                 curSearchItemNameText = searchText;
                 curIndex = 0;
             }
