@@ -168,9 +168,10 @@ namespace MMOTaskEditor
             {
                 // Convert.ToInt32 throws on empty text, non-numbers and values outside the int
                 // range; each case focuses the box and keeps the dialog open.
+                var id = eventData.id;
                 try
                 {
-                    eventData.id = Convert.ToInt32(textBoxID.Text);
+                    id = Convert.ToInt32(textBoxID.Text);
                 }
                 catch
                 {
@@ -181,7 +182,7 @@ namespace MMOTaskEditor
                 }
                 // Only zero is checked after parsing, so an empty field and "0" both end here with
                 // the same prompt.
-                if (eventData.id == 0)
+                if (id == 0)
                 {
                     textBoxID.Focus();
                     textBoxID.SelectAll();
@@ -191,13 +192,16 @@ namespace MMOTaskEditor
                 {
                     // Every type except the cutscene one stores EPlayingCGType[0]; the cutscene
                     // branch overwrites it below.
-                    eventData.playcgtype = xml.cfg.Enums.EPlayingCGType[0];
+                    var playCGType = xml.cfg.Enums.EPlayingCGType[0];
+                    var eventType = eventData.eventtype;
+                    var count = eventData.count;
+                    var targetID = eventData.targetid;
                     if (comboBoxEventType.SelectedIndex == 0)
                     {
-                        eventData.eventtype = xml.cfg.Enums.EFinishSpecialEventType[1];
+                        eventType = xml.cfg.Enums.EFinishSpecialEventType[1];
                         try
                         {
-                            eventData.count = Convert.ToInt32(textBoxCount.Text);
+                            count = Convert.ToInt32(textBoxCount.Text);
                         }
                         catch
                         {
@@ -209,12 +213,12 @@ namespace MMOTaskEditor
                     }
                     else if (comboBoxEventType.SelectedIndex == 1)
                     {
-                        eventData.eventtype = xml.cfg.Enums.EFinishSpecialEventType[2];
+                        eventType = xml.cfg.Enums.EFinishSpecialEventType[2];
                         try
                         {
                             // For skill use the target ID is parsed and checked for zero before
                             // the count, so a bad target is reported first.
-                            eventData.targetid = Convert.ToInt32(textBoxTargetID.Text);
+                            targetID = Convert.ToInt32(textBoxTargetID.Text);
                         }
                         catch
                         {
@@ -223,7 +227,7 @@ namespace MMOTaskEditor
                             MessageBox.Show("请输入一个大于0的正整数！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
-                        if (eventData.targetid == 0)
+                        if (targetID == 0)
                         {
                             textBoxTargetID.Focus();
                             textBoxTargetID.SelectAll();
@@ -232,7 +236,7 @@ namespace MMOTaskEditor
                         }
                         try
                         {
-                            eventData.count = Convert.ToInt32(textBoxCount.Text);
+                            count = Convert.ToInt32(textBoxCount.Text);
                         }
                         catch
                         {
@@ -246,26 +250,26 @@ namespace MMOTaskEditor
                     {
                         // The cutscene type writes no count or target; whatever values eventData
                         // already held are kept.
-                        eventData.eventtype = xml.cfg.Enums.EFinishSpecialEventType[3];
+                        eventType = xml.cfg.Enums.EFinishSpecialEventType[3];
                         if (comboBoxPlayCGType.SelectedIndex == 0)
                         {
-                            eventData.playcgtype = xml.cfg.Enums.EPlayingCGType[1];
+                            playCGType = xml.cfg.Enums.EPlayingCGType[1];
                         }
                         else if (comboBoxPlayCGType.SelectedIndex == 1)
                         {
-                            eventData.playcgtype = xml.cfg.Enums.EPlayingCGType[2];
+                            playCGType = xml.cfg.Enums.EPlayingCGType[2];
                         }
                         else if (comboBoxPlayCGType.SelectedIndex == 2)
                         {
-                            eventData.playcgtype = xml.cfg.Enums.EPlayingCGType[3];
+                            playCGType = xml.cfg.Enums.EPlayingCGType[3];
                         }
                     }
                     else if (comboBoxEventType.SelectedIndex == 3) //到达指定位置
                     {
-                        eventData.eventtype = xml.cfg.Enums.EFinishSpecialEventType[4];
+                        eventType = xml.cfg.Enums.EFinishSpecialEventType[4];
                         try
                         {
-                            eventData.count = Convert.ToInt32(textBoxCount.Text);
+                            count = Convert.ToInt32(textBoxCount.Text);
                         }
                         catch
                         {
@@ -275,6 +279,11 @@ namespace MMOTaskEditor
                             return;
                         }
                     }
+                    eventData.id = id;
+                    eventData.eventtype = eventType;
+                    eventData.playcgtype = playCGType;
+                    eventData.count = count;
+                    eventData.targetid = targetID;
                     // Setting DialogResult closes the modal dialog; every early return above
                     // leaves it open for correction.
                     DialogResult = DialogResult.OK;
