@@ -60,7 +60,7 @@ namespace OLD_TASK
             sw.Write(((int)Pos).ToString() + '\n');
             // Newlines are removed, and the property itself is changed, so the text stays on one
             // line and the line count is not shifted.
-            if (DialogContent != null) DialogContent = DialogContent.Replace("\n", "");
+            if (DialogContent != null) DialogContent = DialogContent.Replace("\r", "").Replace("\n", "");
             // Null or empty text is written as a single space so the field still takes up exactly
             // one line.
             if (string.IsNullOrEmpty(DialogContent)) sw.Write(" \n");
@@ -120,7 +120,7 @@ namespace OLD_TASK
             sw.Write(((int)Type).ToString() + '\n');
             sw.Write(Id.ToString() + '\n');
             sw.Write(SceneId.ToString() + '\n');
-            if (Alias != null) Alias = Alias.Replace("\n", "");
+            if (Alias != null) Alias = Alias.Replace("\r", "").Replace("\n", "");
             if (string.IsNullOrEmpty(Alias)) sw.Write(" \n");
             else sw.Write(Alias + '\n');
             // Booleans are written as lower-case "true" or "false".
@@ -181,7 +181,7 @@ namespace OLD_TASK
 
         public void Export(StreamWriter sw)
         {
-            if (Name != null) Name = Name.Replace("\n", "");
+            if (Name != null) Name = Name.Replace("\r", "").Replace("\n", "");
             if (string.IsNullOrEmpty(Name)) sw.Write(" \n");
             else sw.Write(Name + '\n');
             sw.Write(Id.ToString() + '\n');
@@ -304,7 +304,7 @@ namespace OLD_TASK
                 for (int i = 0; i < Hints.Length; i++)
                 {
                     string str = Hints[i];
-                    if (str != null) str = str.Replace("\n", "");
+                    if (str != null) str = str.Replace("\r", "").Replace("\n", "");
                     if (string.IsNullOrEmpty(str)) sw.Write(" \n");
                     else sw.Write(str + '\n');
                 }
