@@ -213,7 +213,12 @@ namespace OLD_TASK {
 		    StreamWriter sw = null;
 		    try {
 			    sw = new StreamWriter( filepath, false );
-			    sw.Write( tasks.Count.ToString() + "\n" );
+			    int count = 0;
+			    for( int i = 0; i < tasks.Count; i++ ) {
+				    if( GetTask( tasks[i] ) != null )
+					    count++;
+			    }
+			    sw.Write( count.ToString() + "\n" );
 
 			    for( int i = 0; i < tasks.Count; i++ ) {
 				    Task task = GetTask( tasks[i] );
