@@ -142,7 +142,7 @@ namespace OLD_TASK {
 		    // "\n" would shift every later field. The property itself is changed, not just the
 		    // written text.
 		    if( Description != null )
-			    Description = Description.Replace( "\n", "" );
+			    Description = Description.Replace( "\r", "" ).Replace( "\n", "" );
 		    // A null or empty description is written as a single space, so the line is never
 		    // blank.
 		    if( string.IsNullOrEmpty( Description ) )
@@ -467,7 +467,7 @@ namespace OLD_TASK {
 		    // Same single-line rule as the event description: line breaks are stripped in place,
 		    // and empty text becomes a space.
 		    if( BroadcastContent != null )
-			    BroadcastContent = BroadcastContent.Replace( "\n", "" );
+			    BroadcastContent = BroadcastContent.Replace( "\r", "" ).Replace( "\n", "" );
 		    if( string.IsNullOrEmpty( BroadcastContent ) )
 			    sw.Write( " \n" );
 		    else
