@@ -19,7 +19,7 @@ public sealed class EachSpringBonus : CfgObject {
 		desc1 = fs.GetString();
 		buymoney = new cfg.cmd.condition.YuanBao(fs);
 		totalmoney = new cfg.cmd.condition.YuanBao(fs);
-		{ int n = fs.GetInt(); for (var i = 0; i < n; ++i) { var _e = new SpringBonusDetail(fs); details_id.Add(_e.id, _e); } }
+		{ int n = fs.GetInt(); for (var i = 0; i < n; ++i) { var _e = new SpringBonusDetail(fs); details.Add(_e); details_id.Add(_e.id, _e); } }
 	}
 
 }
