@@ -30,7 +30,7 @@ public sealed class OnlineTimeBonus2 : CfgObject {
 		datetime = new cfg.common.DateTimeRange(fs);
 		background = fs.GetString();
 		logindaydecs = fs.GetString();
-		{ int n = fs.GetInt(); for (var i = 0; i < n; ++i) { var _e = new DayBonusInfo(fs); daybonus_day.Add(_e.day, _e); } }
+		{ int n = fs.GetInt(); for (var i = 0; i < n; ++i) { var _e = new DayBonusInfo(fs); daybonus.Add(_e); daybonus_day.Add(_e.day, _e); } }
 	}
 
 }
