@@ -23,7 +23,7 @@ public sealed class SpringBonus : CfgObject {
 		desc1 = fs.GetString();
 		mailtitle = fs.GetString();
 		mailcontent = fs.GetString();
-		{ int n = fs.GetInt(); for (var i = 0; i < n; ++i) { var _e = new EachSpringBonus(fs); springbonus_id.Add(_e.id, _e); } }
+		{ int n = fs.GetInt(); for (var i = 0; i < n; ++i) { var _e = new EachSpringBonus(fs); springbonus.Add(_e); springbonus_id.Add(_e.id, _e); } }
 	}
 
 }
