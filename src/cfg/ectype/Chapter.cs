@@ -28,6 +28,7 @@ public sealed class Chapter : CfgObject {
         // the load.
         for (int n = fs.GetInt(); n-- > 0;) {
             var _v = new ChapterAward(fs);
+            bonus.Add(_v);
             bonus_awardid.Add(_v.awardid, _v);
         }
         chapterbgmpic = fs.GetString();
