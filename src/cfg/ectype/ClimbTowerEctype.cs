@@ -51,12 +51,14 @@ public sealed class ClimbTowerEctype : CfgObject {
         // one tower.
         for (int n = fs.GetInt(); n-- > 0;) {
             var _v = new Buff(fs);
+            buffs.Add(_v);
             buffs_buffid.Add(_v.buffid, _v);
         }
         // Floors are keyed by id, with the same uniqueness rule. A count of zero or less gives no
         // floors.
         for (int n = fs.GetInt(); n-- > 0;) {
             var _v = new FloorInfo(fs);
+            floors.Add(_v);
             floors_id.Add(_v.id, _v);
         }
     }
