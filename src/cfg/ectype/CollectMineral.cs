@@ -18,6 +18,7 @@ public sealed class CollectMineral : Action {
     public CollectMineral(DataStream fs) : base(fs) {
         for (int n = fs.GetInt(); n-- > 0;) {
             var _v = new MissionCollectMineral(fs);
+            missions.Add(_v);
             missions_mineralid.Add(_v.mineralid, _v);
         }
     }
