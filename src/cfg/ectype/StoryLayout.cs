@@ -30,8 +30,9 @@ public sealed class StoryLayout : cfg.CfgObject {
 			while (cnt81-- > 0) {
 				cfg.ectype.Layout _e;
 				_e = new cfg.ectype.Layout(fs);
-				// Only layouts_id is filled; the layouts list stays empty, and a repeated layout
+				// Both layouts and layouts_id are filled, and a repeated layout
 				// id throws from Dictionary.Add.
+				layouts.Add(_e);
 				layouts_id.Add(_e.id, _e);
 			}
 		}
