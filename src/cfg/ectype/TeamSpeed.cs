@@ -54,8 +54,9 @@ public sealed class TeamSpeed : cfg.CfgObject {
 			while (cnt155-- > 0) {
 				cfg.ectype.SpeedLvMsg _e;
 				_e = new cfg.ectype.SpeedLvMsg(fs);
-				// Only lvmsg_id is filled; lvmsg stays empty, and a duplicate id throws from
+				// Both lvmsg and lvmsg_id are filled, and a duplicate id throws from
 				// Dictionary.Add.
+				lvmsg.Add(_e);
 				lvmsg_id.Add(_e.id, _e);
 			}
 		}
