@@ -25,7 +25,7 @@ public sealed partial class JadeEnhance : CfgObject
     public readonly int openlevel;
 
     /// <summary>
-    /// Only enhancedata_enhancetypeid is filled by the constructor; it is keyed by enhancetypeid.
+    /// Both enhancedata and enhancedata_enhancetypeid are filled by the constructor; the map is keyed by enhancetypeid.
     /// </summary>
     public readonly System.Collections.Generic.Dictionary<int, JadeEnhanceData> enhancedata_enhancetypeid = new System.Collections.Generic.Dictionary<int, JadeEnhanceData>();
     public readonly System.Collections.Generic.List<JadeEnhanceData> enhancedata = new System.Collections.Generic.List<JadeEnhanceData>();
@@ -50,7 +50,7 @@ public sealed partial class JadeEnhance : CfgObject
             // enhancetypeid, so each id must be unique.
             int n = fs.GetInt(); while(n-- > 0)
             {
-                var __v = new JadeEnhanceData(fs); enhancedata_enhancetypeid.Add(__v.enhancetypeid, __v);
+                var __v = new JadeEnhanceData(fs); enhancedata.Add(__v); enhancedata_enhancetypeid.Add(__v.enhancetypeid, __v);
             }
         }
         this.searchcost = new cfg.cmd.condition.XuNiBi(fs);
