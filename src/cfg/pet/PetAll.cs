@@ -169,9 +169,9 @@ int n__=fs.GetInt(); while(n__-->0){petkeys.Add(fs.GetInt());}
 // In the stream carmatype comes after petkeys, not in declaration order; keep this order when
 // adding fields.
 carmatype=fs.GetInt();
-// Entries go only into prop_level, keyed by level; Dictionary.Add throws ArgumentException if two
+// Entries go into prop and into prop_level, keyed by level; Dictionary.Add throws ArgumentException if two
 // entries share a level, so the whole load fails on a duplicate.
-int n_1=fs.GetInt(); while(n_1-->0){KarmaProp v=new KarmaProp(fs);prop_level.Add(v.level, v);}
+int n_1=fs.GetInt(); while(n_1-->0){KarmaProp v=new KarmaProp(fs);prop.Add(v);prop_level.Add(v.level, v);}
 }
 }
 
@@ -308,9 +308,9 @@ public PetAwake(DataStream fs)
 {
 id=fs.GetInt();
 name=fs.GetString();
-// Entries are stored only in awakelvlup_awakeid; a repeated awakeid makes Dictionary.Add throw and
+// Entries are stored in awakelvlup and awakelvlup_awakeid; a repeated awakeid makes Dictionary.Add throw and
 // stops the load. Gaps between ids are allowed.
-int n__=fs.GetInt(); while(n__-->0){AwakeInfo v=new AwakeInfo(fs);awakelvlup_awakeid.Add(v.awakeid, v);}
+int n__=fs.GetInt(); while(n__-->0){AwakeInfo v=new AwakeInfo(fs);awakelvlup.Add(v);awakelvlup_awakeid.Add(v.awakeid, v);}
 }
 }
 
@@ -481,9 +481,9 @@ followcheckinterval=fs.GetFloat();
 attackspace=fs.GetFloat();
 idlespace=fs.GetFloat();
 // A repeated petamount makes Dictionary.Add throw; keys must be unique.
-int n_1=fs.GetInt(); while(n_1-->0){PetFollow v=new PetFollow(fs);follow_petamount.Add(v.petamount, v);}
+int n_1=fs.GetInt(); while(n_1-->0){PetFollow v=new PetFollow(fs);follow.Add(v);follow_petamount.Add(v.petamount, v);}
 // A repeated awakelevel makes Dictionary.Add throw; keys must be unique.
-int n_2=fs.GetInt(); while(n_2-->0){AwakeBackgroundTexture v=new AwakeBackgroundTexture(fs);awaketexture_awakelevel.Add(v.awakelevel, v);}
+int n_2=fs.GetInt(); while(n_2-->0){AwakeBackgroundTexture v=new AwakeBackgroundTexture(fs);awaketexture.Add(v);awaketexture_awakelevel.Add(v.awakelevel, v);}
 // The indexer is used here, so a repeated quality key keeps the last string read instead of
 // throwing.
 int n_3=fs.GetInt(); while(n_3-->0){int k=fs.GetInt();qualitycolor[k]=fs.GetString();}
