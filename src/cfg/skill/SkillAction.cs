@@ -544,13 +544,14 @@ namespace cfg.skill
                 }
             }
             {
-                // Effects are indexed only by id. Dictionary.Add throws ArgumentException when two
+                // Effects are kept in read order in effects and indexed by id in effects_id. Dictionary.Add throws ArgumentException when two
                 // effects share an id. The string-keyed maps in this file behave differently:
                 // there a later entry replaces an earlier one.
                 int n = fs.GetInt();
                 while(n-- > 0){
                     var _e = new Effect(fs);
                     effects_id.Add(_e.id, _e);
+                    effects.Add(_e);
                 }
             }
         }
