@@ -62,6 +62,7 @@ public sealed class SkillAction : ModelActionBase
             AttackList attackList = new AttackList(fs);
             // Dictionary.Add throws ArgumentException on a repeated key, so two attack lists with
             // the same id abort the whole record. Ids must be unique within one action.
+            attacklists.Add(attackList);
             attacklists_id.Add(attackList.id, attackList);
         }
         int hitZoneCount = fs.GetInt();
@@ -69,6 +70,7 @@ public sealed class SkillAction : ModelActionBase
         {
             HitZone hitZone = new HitZone(fs);
             // The same rule applies here: a repeated hit zone id throws and stops the load.
+            hitzones.Add(hitZone);
             hitzones_id.Add(hitZone.id, hitZone);
         }
         int effectCount = fs.GetInt();
@@ -76,6 +78,7 @@ public sealed class SkillAction : ModelActionBase
         {
             BeAttackEffect effect = new BeAttackEffect(fs);
             // The same rule applies here: a repeated effect id throws and stops the load.
+            beattackeffects.Add(effect);
             beattackeffects_id.Add(effect.id, effect);
         }
     }
@@ -393,6 +396,7 @@ public sealed class BasicStatus : CfgObject
         {
             LevelStatusInfo info = new LevelStatusInfo(fs);
             // A repeated level within one career throws ArgumentException from Add.
+            levelstatusinfo.Add(info);
             levelstatusinfo_level.Add(info.level, info);
         }
     }
@@ -470,6 +474,7 @@ public sealed class CallbackLoginBonusActivity : CfgObject
             IndexBonus bonus = new IndexBonus(fs);
             // This group is keyed by index through Add, so a repeated day index throws and stops
             // the load.
+            accumulatelogindaybonus.Add(bonus);
             accumulatelogindaybonus_index.Add(bonus.index, bonus);
         }
     }
