@@ -1124,6 +1124,7 @@ namespace xml.cfg
         "OTHER",//6//其他
         "QUEST",//7//任务物品
         "FLOWER",//8//花
+        "UNUSED_9",//9//
         "JEWELRY",//10//玉石
         "FASHION",//11//时装
         "RIDING",//12//坐骑
@@ -2132,6 +2133,7 @@ namespace xml.cfg
         "PLAYER_NOT_IN_MAP",//94//玩家不在地图内
         "NOT_ADMIT_ENTER",//95//不允许进入
         "HAS_IN_ENROLL_MULTI_STORY",//96//已经报名了剧情叠加副本
+        "UNUSED_97",//97//
         "HAS_EXCEED_MAX_ENROLL_NUMS",//98//超过了最大报名次数
         "PRE_MULTI_STORY_NOT_COMPLETE",//99//前置副本没有通过
         "HAS_OBTAIN_TEAM_FIGHT_DAY_REWARD",//100//已经领取组队每日奖励
