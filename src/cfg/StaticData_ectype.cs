@@ -67,6 +67,7 @@ public sealed class GuardTower : CfgObject
 				GuardTowerZone v = new GuardTowerZone(fs);
 				// Zones are keyed by zoneid. Dictionary.Add throws if two zones share an id, which
 				// stops loading this record.
+				zones.Add(v);
 				zones_zoneid.Add(v.zoneid, v);
 			}
 		}
@@ -183,6 +184,7 @@ public sealed class GuardTowerZone : CfgObject
 				GuardTowerMonsterInfo v = new GuardTowerMonsterInfo(fs);
 				// Waves are keyed by id. A duplicate wave id in one zone makes Dictionary.Add
 				// throw.
+				monsterwaves.Add(v);
 				monsterwaves_id.Add(v.id, v);
 			}
 		}
@@ -193,6 +195,7 @@ public sealed class GuardTowerZone : CfgObject
 				GuardTowerMonsterInfo v = new GuardTowerMonsterInfo(fs);
 				// Hard-mode waves have their own dictionary, so a hard wave may reuse an id from
 				// the easy table without conflict.
+				hardmodemonsters.Add(v);
 				hardmodemonsters_id.Add(v.id, v);
 			}
 		}
@@ -357,6 +360,7 @@ public sealed class HeroSets : CfgObject
 			{
 				HeroEctypeMsg v = new HeroEctypeMsg(fs);
 				// Group entries are keyed by id. A duplicate id throws during load.
+				ectypemsg.Add(v);
 				ectypemsg_id.Add(v.id, v);
 			}
 		}
@@ -456,6 +460,7 @@ public sealed class KillMonster : Action
 				MissionKillMonster v = new MissionKillMonster(fs);
 				// Missions are keyed by monsterid, so only one mission per monster is possible. A
 				// repeated monsterid throws.
+				missions.Add(v);
 				missions_monsterid.Add(v.monsterid, v);
 			}
 		}
@@ -513,6 +518,7 @@ public sealed class Layout : CfgObject
 				Passage v = new Passage(fs);
 				// Entrances and exits are keyed by Passage.id in separate dictionaries, so an
 				// entrance and an exit may share an id. Duplicates within one side throw.
+				enters.Add(v);
 				enters_id.Add(v.id, v);
 			}
 		}
@@ -521,6 +527,7 @@ public sealed class Layout : CfgObject
 			while (n-- > 0)
 			{
 				Passage v = new Passage(fs);
+				exits.Add(v);
 				exits_id.Add(v.id, v);
 			}
 		}

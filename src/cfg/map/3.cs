@@ -245,7 +245,7 @@ public sealed class CircleRegionSet : CfgObject
 	public readonly System.Collections.Generic.Dictionary<int, IndexedCircleRegion> regions_id = new System.Collections.Generic.Dictionary<int, IndexedCircleRegion>();
 	
 	/// <summary>
-	/// Regions go only into regions_id, so the regions list stays empty after loading. A repeated
+	/// Regions go into the regions list and into regions_id. A repeated
 	/// region id makes Dictionary.Add throw and stops the whole load.
 	/// </summary>
 	public CircleRegionSet(DataStream fs)
@@ -255,6 +255,7 @@ public sealed class CircleRegionSet : CfgObject
 		while (regions_len-- > 0)
 		{
 			IndexedCircleRegion _v = new IndexedCircleRegion(fs);
+			regions.Add(_v);
 			regions_id.Add(_v.id, _v);
 		}
 	}
@@ -286,8 +287,8 @@ public sealed class Controller : CfgObject
 		while (deployments_len-- > 0)
 		{
 			Deployment _v = (Deployment)fs.GetObject(fs.GetString());
-			// Keyed by deploymentid; two deployments with the same id make Add throw. The
-			// deployments list is never filled here.
+			// Keyed by deploymentid; two deployments with the same id make Add throw.
+			deployments.Add(_v);
 			deployments_deploymentid.Add(_v.deploymentid, _v);
 		}
 	}
@@ -386,7 +387,7 @@ public sealed class EctypeCurveSet : CfgObject
 	public readonly System.Collections.Generic.Dictionary<int, IndexedBezierCurve> curves_id = new System.Collections.Generic.Dictionary<int, IndexedBezierCurve>();
 	
 	/// <summary>
-	/// Only curves_id is filled; the curves list stays empty. A duplicate curve id throws on Add.
+	/// Both curves and curves_id are filled. A duplicate curve id throws on Add.
 	/// </summary>
 	public EctypeCurveSet(DataStream fs)
 	{
@@ -395,6 +396,7 @@ public sealed class EctypeCurveSet : CfgObject
 		while (curves_len-- > 0)
 		{
 			IndexedBezierCurve _v = new IndexedBezierCurve(fs);
+			curves.Add(_v);
 			curves_id.Add(_v.id, _v);
 		}
 	}
@@ -419,7 +421,7 @@ public sealed class EctypeRegionSet : CfgObject
 	public readonly System.Collections.Generic.Dictionary<int, IndexedPolygonRegion> regions_id = new System.Collections.Generic.Dictionary<int, IndexedPolygonRegion>();
 	
 	/// <summary>
-	/// Only regions_id is filled; the regions list stays empty. A duplicate region id throws on
+	/// Both regions and regions_id are filled. A duplicate region id throws on
 	/// Add.
 	/// </summary>
 	public EctypeRegionSet(DataStream fs)
@@ -429,6 +431,7 @@ public sealed class EctypeRegionSet : CfgObject
 		while (regions_len-- > 0)
 		{
 			IndexedPolygonRegion _v = new IndexedPolygonRegion(fs);
+			regions.Add(_v);
 			regions_id.Add(_v.id, _v);
 		}
 	}
@@ -573,8 +576,8 @@ public sealed class LandScape : CfgObject
 	public readonly string scenepath;
 	
 	/// <summary>
-	/// scenepath is read before the controller list even though the fields declare it last. The
-	/// controllers and entrances lists stay empty; only the dictionaries are filled, and a
+	/// scenepath is read before the controller list even though the fields declare it last. Both the
+	/// controllers and entrances lists and their dictionaries are filled, and a
 	/// duplicate id throws.
 	/// </summary>
 	public LandScape(DataStream fs)
@@ -585,12 +588,14 @@ public sealed class LandScape : CfgObject
 		while (controllers_len-- > 0)
 		{
 			Controller _v = new Controller(fs);
+			controllers.Add(_v);
 			controllers_id.Add(_v.id, _v);
 		}
 		int entrances_len = fs.GetInt();
 		while (entrances_len-- > 0)
 		{
 			LandscapeEntrance _v = new LandscapeEntrance(fs);
+			entrances.Add(_v);
 			entrances_id.Add(_v.id, _v);
 		}
 	}
@@ -1608,12 +1613,13 @@ public sealed class WorldMap : CfgObject
 		mappath = fs.GetString();
 		regionsetid = fs.GetInt();
 		circleregionsetid = fs.GetInt();
-		// Portals go only into portals_srcregionid, so the portals list stays empty. Two portals
+		// Portals go into the portals list and into portals_srcregionid. Two portals
 		// with the same srcregionid make Add throw.
 		int portals_len = fs.GetInt();
 		while (portals_len-- > 0)
 		{
 			Portal _v = new Portal(fs);
+			portals.Add(_v);
 			portals_srcregionid.Add(_v.srcregionid, _v);
 		}
 	}
