@@ -84,6 +84,33 @@ namespace MMOTaskEditor.Tests
         }
 
         [Fact]
+        public void SpecialEventEditsAreDroppedWhenTheEventDialogIsCancelled()
+        {
+            using (var s = Quest())
+            {
+                var kept = new FinishSpecialEventData { id = 5, eventtype = xml.cfg.Enums.EFinishSpecialEventType[1], count = 3 };
+                Ui.Get<Task>(s.Editor, "curTask").complete.finishspecialevent.Add(kept);
+                s.Modals.On<SetSingleSpecialEventDlg>(d =>
+                {
+                    Ui.Get<ComboBox>(d, "comboBoxEventType").SelectedIndex = 1;
+                    Ui.Text(d, "textBoxID", "7");
+                    Ui.Text(d, "textBoxTargetID", "9");
+                    Ui.Text(d, "textBoxCount", "x");
+                    Ui.Click(d, "buttonOK_Click");
+                    Ui.Click(d, "buttonCancel_Click");
+                });
+                s.Modals.On<SelectFinishSpecialEventDlg>(d =>
+                {
+                    Ui.Click(d, "buttonEditEvent1_Click");
+                    Ui.Click(d, "buttonCancel_Click");
+                });
+                Ui.Click(s.Editor, "buttonCompleteFinishSpecialEvent_Click");
+                Assert.Equal(new[] { "请输入正整数！" }, s.Modals.Messages);
+                Assert.Equal(new object[] { 5, xml.cfg.Enums.EFinishSpecialEventType[1], 0 }, new object[] { kept.id, kept.eventtype, kept.targetid });
+            }
+        }
+
+        [Fact]
         public void NpcShowHideGroupReachesTheQuest()
         {
             using (var s = Quest())

@@ -182,6 +182,27 @@ namespace MMOTaskEditor.Tests
         }
 
         [Fact]
+        public void SearchByNameFindsAgainAfterASearchThatFoundNothing()
+        {
+            using (var s = new EditorSession())
+            {
+                s.NewQuest("a");
+                s.NewQuest("b");
+                s.Modals.On<SearchTaskDlg>(dlg =>
+                {
+                    foreach (string name in new[] { "a", "zzz", "a" })
+                    {
+                        Ui.Text(dlg, "textBox_Search", name);
+                        Ui.Click(dlg, "button_ItemName_Click");
+                    }
+                    dlg.Close();
+                });
+                Ui.Click(s.Editor, "SearchTask");
+                Assert.Equal(new[] { "未找到匹配任务" }, s.Modals.Messages);
+            }
+        }
+
+        [Fact]
         public void CheckWildcardAcceptsOnlyKnownSexAndProfessionIds()
         {
             using (var s = new EditorSession())

@@ -89,6 +89,23 @@ namespace MMOTaskEditor.Tests
         }
 
         [Fact]
+        public void CheckinThatTheServerRefusesIsReportedAsAnError()
+        {
+            using (var s = new EditorSession())
+            {
+                s.NewQuest("q");
+                Ui.Text(s.Editor, "textBoxTaskName", "铁匠的委托");
+                s.Save();
+                string hook = Path.Combine(s.Svn.Root, "repo/hooks/pre-commit");
+                File.WriteAllText(hook, "#!/bin/sh\necho refused >&2\nexit 1\n");
+                Process.Start("chmod", "+x " + hook).WaitForExit();
+                Ui.Click(s.Editor, "CheckinTask");
+                Assert.Contains(s.Modals.Messages, m => m.Contains("refused"));
+                Assert.DoesNotContain("铁匠的委托", s.Svn.Svn("cat " + s.Svn.Url + "/q.xml"));
+            }
+        }
+
+        [Fact]
         public void UpdateBringsInAChangeCommittedElsewhere()
         {
             using (var s = new EditorSession())
@@ -122,6 +139,7 @@ namespace MMOTaskEditor.Tests
                 s.Save();
                 Assert.Null(TaskManager.Instance.GetTask(id));
                 Assert.False(File.Exists(s.File("q")));
+                Assert.True(s.Editor.FilesAreEqual_Hash());
             }
         }
 
