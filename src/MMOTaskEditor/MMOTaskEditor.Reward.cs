@@ -133,7 +133,7 @@ namespace MMOTaskEditor
 
 
         // 选技能最大数量
-        const int maxNumOfSkillPoints = 4;
+        const int maxNumOfSkillPoints = (int)ConstDefine.MaxRewardSkillNum;
 
         private void buttonRewardSkill_Click(object sender, EventArgs e)
         {
