@@ -154,6 +154,7 @@ namespace MMOTaskEditor
 
                 if (searchResult.Count < 1)
                 {
+                    curSearchFileNameText = null;
                     MessageBox.Show("未找到相关任务", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
