@@ -40,26 +40,26 @@ public static class ExtendedIDictionary
     }
 
     public static Value SetDefault<Key, Value>(this IDictionary<Key, Value> dict,
-        Key key, Func<Value> creater)
+        Key key, Func<Value> creator)
     {
         Value value;
         if (!dict.TryGetValue(key, out value))
         {
             // The factory runs only when the key is absent, so an expensive value is not built for
             // keys already present.
-            value = creater();
+            value = creator();
             dict.Add(key, value);
         }
         return value;
     }
 
     public static Value SetDefault<Key, Value>(this IDictionary<Key, Value> dict,
-        Key key, Func<Key, Value> creater)
+        Key key, Func<Key, Value> creator)
     {
         Value value;
         if (!dict.TryGetValue(key, out value))
         {
-            value = creater(key);
+            value = creator(key);
             dict.Add(key, value);
         }
         return value;

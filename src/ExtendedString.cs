@@ -53,15 +53,15 @@ public static class ExtendedString
     public static IEnumerable<int> IndexOfAll(this string s, char c)
     {
         if (s.IsNullOrEmpty()) yield break;
-        int ct = 0;
+        int index = 0;
         foreach (var chr in s)
         {
             if (chr == c)
             {
                 // Yields each position in order; null or empty input yields nothing.
-                yield return ct;
+                yield return index;
             }
-            ct++;
+            index++;
         }
     }
 

@@ -133,7 +133,7 @@ namespace MMOTaskEditor
 
 
         // 选技能最大数量
-        const int maxNumOfSkillPoints = (int)ConstDefine.MaxRewardSkillNum;
+        const int maxRewardSkillNum = (int)ConstDefine.MaxRewardSkillNum;
 
         private void buttonRewardSkill_Click(object sender, EventArgs e)
         {
@@ -142,14 +142,14 @@ namespace MMOTaskEditor
 
             // Skills are passed as skill id to level; entries that are null or have an id of zero
             // or below are skipped. A repeated skill id makes Add throw.
-            Dictionary<int, int> nt = new Dictionary<int, int>();
+            Dictionary<int, int> skillLevels = new Dictionary<int, int>();
             for (int i = 0; i < this.curTask.reward.rewardskill.Count; i++)
             {
                 if (this.curTask.reward.rewardskill[i] != null && this.curTask.reward.rewardskill[i].skillid > 0)
-                    nt.Add(this.curTask.reward.rewardskill[i].skillid, this.curTask.reward.rewardskill[i].skilllevel);
+                    skillLevels.Add(this.curTask.reward.rewardskill[i].skillid, this.curTask.reward.rewardskill[i].skilllevel);
             }
 
-            var f = new SetRewardSkillDlg(nt);
+            var f = new SetRewardSkillDlg(skillLevels);
             var r = f.ShowDialog();
 
             // The list is rebuilt from the dialog whatever it returns, and at most four skills are
@@ -164,7 +164,7 @@ namespace MMOTaskEditor
 
                 this.curTask.reward.rewardskill.Add(skill);
                 count++;
-                if (count >= maxNumOfSkillPoints)
+                if (count >= maxRewardSkillNum)
                     break;
             }
         }

@@ -121,14 +121,14 @@ namespace MMOTaskEditor
                     {
                         string file = workspacePath + @"\" + task.filepath + @".xml";
                         //判断文件是否被锁住
-                        bool isExirs = File.Exists(file);
-                        bool isWritale = true;
+                        bool fileExists = File.Exists(file);
+                        bool isReadOnly = true;
                         // The icon follows IsReadOnly. A read-only file (not locked here) shows
                         // FILE, and a writable file (locked by this copy) shows LOCKED. A missing
                         // file keeps the flag true and shows FILE.
-                        if (isExirs) isWritale = new FileInfo(file).IsReadOnly;
-                        n.ImageIndex = isWritale ? (int)ETaskImage.FILE : (int)ETaskImage.LOCKED;
-                        n.SelectedImageIndex = isWritale ? (int)ETaskImage.FILE : (int)ETaskImage.LOCKED;
+                        if (fileExists) isReadOnly = new FileInfo(file).IsReadOnly;
+                        n.ImageIndex = isReadOnly ? (int)ETaskImage.FILE : (int)ETaskImage.LOCKED;
+                        n.SelectedImageIndex = isReadOnly ? (int)ETaskImage.FILE : (int)ETaskImage.LOCKED;
                     }
                 }
                 this.Cursor = Cursors.Arrow;
@@ -153,11 +153,11 @@ namespace MMOTaskEditor
                         return;
                     }
                     string file = workspacePath + @"\" + task.filepath + @".xml";
-                    bool isExirs = File.Exists(file);
-                    bool isWritale = true;
-                    if (isExirs) isWritale = new FileInfo(file).IsReadOnly;
-                    treeView.SelectedNode.ImageIndex = isWritale ? (int)ETaskImage.FILE : (int)ETaskImage.LOCKED;
-                    treeView.SelectedNode.SelectedImageIndex = isWritale ? (int)ETaskImage.FILE : (int)ETaskImage.LOCKED;
+                    bool fileExists = File.Exists(file);
+                    bool isReadOnly = true;
+                    if (fileExists) isReadOnly = new FileInfo(file).IsReadOnly;
+                    treeView.SelectedNode.ImageIndex = isReadOnly ? (int)ETaskImage.FILE : (int)ETaskImage.LOCKED;
+                    treeView.SelectedNode.SelectedImageIndex = isReadOnly ? (int)ETaskImage.FILE : (int)ETaskImage.LOCKED;
                     this.Cursor = Cursors.Arrow;
                 }
             }
@@ -172,11 +172,11 @@ namespace MMOTaskEditor
             if (task == null || node == null) return false;
             string file = workspacePath + @"\" + task.filepath + @".xml";
 
-            bool isWritale = true;
-            if (File.Exists(file)) isWritale = new FileInfo(file).IsReadOnly;
+            bool isReadOnly = true;
+            if (File.Exists(file)) isReadOnly = new FileInfo(file).IsReadOnly;
             // A file that is already writable is treated as already locked, so no lock is
             // requested.
-            if (!isWritale)
+            if (!isReadOnly)
             {
                 return true;
             }
@@ -193,11 +193,11 @@ namespace MMOTaskEditor
                 MessageBox.Show(ex.Message + "\nError: " + ex.SvnErrorCode + Environment.NewLine, "svn checkout error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
-            isWritale = true;
+            isReadOnly = true;
             // Success is judged by the file becoming writable, not by the absence of an exception.
             // A missing file counts as read-only and is reported as a failure.
-            if (File.Exists(file)) isWritale = new FileInfo(file).IsReadOnly;
-            if (!isWritale)
+            if (File.Exists(file)) isReadOnly = new FileInfo(file).IsReadOnly;
+            if (!isReadOnly)
             {
                 node.ImageIndex = (int)ETaskImage.LOCKED;
                 node.SelectedImageIndex = (int)ETaskImage.LOCKED;
@@ -276,12 +276,12 @@ namespace MMOTaskEditor
                 MessageBox.Show(ex.Message + "\nError: " + ex.SvnErrorCode + Environment.NewLine, "svn checkin error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
-            bool isExirs = File.Exists(file);
-            bool isWritale = true;
+            bool fileExists = File.Exists(file);
+            bool isReadOnly = true;
             // A missing file leaves the flag true, so it gets the FILE icon and counts as a
             // successful checkin.
-            if (isExirs) isWritale = new FileInfo(file).IsReadOnly;
-            if (isWritale)
+            if (fileExists) isReadOnly = new FileInfo(file).IsReadOnly;
+            if (isReadOnly)
             {
                 node.ImageIndex = (int)ETaskImage.FILE;
                 node.SelectedImageIndex = (int)ETaskImage.FILE;
@@ -353,10 +353,10 @@ namespace MMOTaskEditor
         {
             if (task == null || node == null) return false;
             string file = workspacePath + @"\" + task.filepath + @".xml";
-            bool isExirs = File.Exists(file);
-            bool isWritale = true;
-            if (isExirs) isWritale = new FileInfo(file).IsReadOnly;
-            if (!isWritale)
+            bool fileExists = File.Exists(file);
+            bool isReadOnly = true;
+            if (fileExists) isReadOnly = new FileInfo(file).IsReadOnly;
+            if (!isReadOnly)
             {
                 try
                 {
@@ -371,8 +371,8 @@ namespace MMOTaskEditor
                     MessageBox.Show(ex.Message + "\nError: " + ex.SvnErrorCode + Environment.NewLine, "svn revert error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 //任务tree节点状态
-                isWritale = new FileInfo(file).IsReadOnly;
-                if (isWritale)
+                isReadOnly = new FileInfo(file).IsReadOnly;
+                if (isReadOnly)
                 {
                     node.ImageIndex = (int)ETaskImage.FILE;
                     node.SelectedImageIndex = (int)ETaskImage.FILE;
@@ -458,14 +458,14 @@ namespace MMOTaskEditor
                     string fullname = workspacePath + @"\" + task.filepath + @".xml";
                     
                     //判断文件是否被锁住
-                    bool isExirs = File.Exists(fullname);
+                    bool fileExists = File.Exists(fullname);
                     // The default here is false, so a missing file passes this check and goes on
                     // to deletion.
-                    bool isWritale = false;
-                    if (isExirs) isWritale = new FileInfo(fullname).IsReadOnly;
+                    bool isReadOnly = false;
+                    if (fileExists) isReadOnly = new FileInfo(fullname).IsReadOnly;
                     // A read-only file means this copy holds no lock, so deletion is refused until
                     // the task is checked out.
-                    if (isWritale)
+                    if (isReadOnly)
                     {
                         MessageBox.Show("请先Checkout任务！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
@@ -487,8 +487,8 @@ namespace MMOTaskEditor
                         return;
                     }
                     this.Cursor = Cursors.Arrow;
-                    isExirs = File.Exists(fullname);
-                    if (isExirs)
+                    fileExists = File.Exists(fullname);
+                    if (fileExists)
                     {
                         MessageBox.Show("删除任务失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }

@@ -418,11 +418,11 @@ namespace MMOTaskEditor
             dtComboBoxResetTimeSource.Columns.Add(dcComboBoxResetTimeName);
             foreach (var kv in cfg.CfgMgrTask.timer)
             {
-                DataRow drComboBoxTypeSource = dtComboBoxResetTimeSource.NewRow();
-                drComboBoxTypeSource[0] = kv.Value.id;
+                DataRow drComboBoxResetTimeSource = dtComboBoxResetTimeSource.NewRow();
+                drComboBoxResetTimeSource[0] = kv.Value.id;
                 // Reset times show the comment field rather than a name.
-                drComboBoxTypeSource[1] = kv.Value.comment;
-                dtComboBoxResetTimeSource.Rows.Add(drComboBoxTypeSource);
+                drComboBoxResetTimeSource[1] = kv.Value.comment;
+                dtComboBoxResetTimeSource.Rows.Add(drComboBoxResetTimeSource);
             }
             comboBoxResetTime.DisplayMember = "Name";
             comboBoxResetTime.ValueMember = "ID";
@@ -436,10 +436,10 @@ namespace MMOTaskEditor
             dtComboBoxBroadcastTypeSource.Columns.Add(dcComboBoxBroadcastTypeName);
             foreach (var kv in cfg.CfgMgrTask.broadcasttype)
             {
-                DataRow drComboBoxTypeSource = dtComboBoxBroadcastTypeSource.NewRow();
-                drComboBoxTypeSource[0] = kv.Value.id;
-                drComboBoxTypeSource[1] = kv.Value.name;
-                dtComboBoxBroadcastTypeSource.Rows.Add(drComboBoxTypeSource);
+                DataRow drComboBoxBroadcastTypeSource = dtComboBoxBroadcastTypeSource.NewRow();
+                drComboBoxBroadcastTypeSource[0] = kv.Value.id;
+                drComboBoxBroadcastTypeSource[1] = kv.Value.name;
+                dtComboBoxBroadcastTypeSource.Rows.Add(drComboBoxBroadcastTypeSource);
             }
             comboBoxBroadcastType.DisplayMember = "Name";
             comboBoxBroadcastType.ValueMember = "ID";
@@ -453,10 +453,10 @@ namespace MMOTaskEditor
             dtComboBoxNavModeSource.Columns.Add(dcComboBoxNavModeName);
             foreach (var kv in cfg.CfgMgrTask.navigationmode)
             {
-                DataRow drComboBoxTypeSource = dtComboBoxNavModeSource.NewRow();
-                drComboBoxTypeSource[0] = kv.Value.id;
-                drComboBoxTypeSource[1] = kv.Value.name;
-                dtComboBoxNavModeSource.Rows.Add(drComboBoxTypeSource);
+                DataRow drComboBoxNavModeSource = dtComboBoxNavModeSource.NewRow();
+                drComboBoxNavModeSource[0] = kv.Value.id;
+                drComboBoxNavModeSource[1] = kv.Value.name;
+                dtComboBoxNavModeSource.Rows.Add(drComboBoxNavModeSource);
             }
             comboBoxNavMode.DisplayMember = "Name";
             comboBoxNavMode.ValueMember = "ID";
@@ -586,12 +586,12 @@ namespace MMOTaskEditor
                 {
                     return false;
                 }
-                string subWildcard1 = wildcard.Substring(1, wildcard.Length - 1);
+                string idText = wildcard.Substring(1, wildcard.Length - 1);
                 int id = 0;
                 try
                 {
                     // A non-numeric suffix leaves id at 0, which the next check rejects.
-                    id = Convert.ToInt32(subWildcard1);
+                    id = Convert.ToInt32(idText);
                 }
                 catch { }
                 if (id <= 0)
@@ -875,66 +875,66 @@ namespace MMOTaskEditor
                     treeView.SelectedNode = selTreeNode;
 
                     //鼠标右键弹出菜单
-                    ContextMenuStrip ivPWMenu = new ContextMenuStrip();
+                    ContextMenuStrip contextMenu = new ContextMenuStrip();
 
                     if (selTreeNode.Name == "root")
                     {
-                        ivPWMenu.Items.Add("Update");
-                        ivPWMenu.Items.Add("Checkout");
-                        ivPWMenu.Items.Add("Checkin");
-                        ivPWMenu.Items.Add("-");
+                        contextMenu.Items.Add("Update");
+                        contextMenu.Items.Add("Checkout");
+                        contextMenu.Items.Add("Checkin");
+                        contextMenu.Items.Add("-");
 
-                        ivPWMenu.Items.Add("Revert");
-                        ivPWMenu.Items.Add("-");
+                        contextMenu.Items.Add("Revert");
+                        contextMenu.Items.Add("-");
 
-                        ivPWMenu.Items.Add("Search");
+                        contextMenu.Items.Add("Search");
                         // Click handlers are bound by index, and the "-" separators take up
                         // indices too. Here Update, Checkout and Checkin are 0 to 2, Revert is 4
                         // and Search is 6. Inserting an item shifts all of these.
-                        ivPWMenu.Items[0].Click += new System.EventHandler(this.UpdateTask);
+                        contextMenu.Items[0].Click += new System.EventHandler(this.UpdateTask);
 
-                        ivPWMenu.Items[1].Click += new System.EventHandler(this.CheckoutTask);
-                        ivPWMenu.Items[2].Click += new System.EventHandler(this.CheckinTask);
+                        contextMenu.Items[1].Click += new System.EventHandler(this.CheckoutTask);
+                        contextMenu.Items[2].Click += new System.EventHandler(this.CheckinTask);
 
-                        ivPWMenu.Items[4].Click += new System.EventHandler(this.RevertSVN);
-                        ivPWMenu.Items[6].Click += new System.EventHandler(this.SearchTask);
+                        contextMenu.Items[4].Click += new System.EventHandler(this.RevertSVN);
+                        contextMenu.Items[6].Click += new System.EventHandler(this.SearchTask);
                     }
                     else
                     {
-                        ivPWMenu.Items.Add("Update");
-                        ivPWMenu.Items.Add("Checkout");
-                        ivPWMenu.Items.Add("Checkin");
-                        ivPWMenu.Items.Add("Delete");
-                        ivPWMenu.Items.Add("-");
+                        contextMenu.Items.Add("Update");
+                        contextMenu.Items.Add("Checkout");
+                        contextMenu.Items.Add("Checkin");
+                        contextMenu.Items.Add("Delete");
+                        contextMenu.Items.Add("-");
 
-                        ivPWMenu.Items.Add("Clean up");
-                        ivPWMenu.Items.Add("Revert");
-                        ivPWMenu.Items.Add("-");
+                        contextMenu.Items.Add("Clean up");
+                        contextMenu.Items.Add("Revert");
+                        contextMenu.Items.Add("-");
 
-                        ivPWMenu.Items.Add("Reload");
-                        ivPWMenu.Items.Add("-");
+                        contextMenu.Items.Add("Reload");
+                        contextMenu.Items.Add("-");
 
-                        ivPWMenu.Items.Add("Search");
+                        contextMenu.Items.Add("Search");
                         // Quest node indices are Update 0, Checkout 1, Checkin 2, Delete 3, Clean
                         // up 5, Revert 6, Reload 8 and Search 10. The separators sit at 4, 7 and
                         // 9.
-                        ivPWMenu.Items[0].Click += new System.EventHandler(this.UpdateTask);
-                        ivPWMenu.Items[1].Click += new System.EventHandler(this.CheckoutTask);
-                        ivPWMenu.Items[2].Click += new System.EventHandler(this.CheckinTask);
-                        ivPWMenu.Items[3].Click += new System.EventHandler(this.DeleteTask);
+                        contextMenu.Items[0].Click += new System.EventHandler(this.UpdateTask);
+                        contextMenu.Items[1].Click += new System.EventHandler(this.CheckoutTask);
+                        contextMenu.Items[2].Click += new System.EventHandler(this.CheckinTask);
+                        contextMenu.Items[3].Click += new System.EventHandler(this.DeleteTask);
 
-                        ivPWMenu.Items[5].Click += new System.EventHandler(this.CleanupSVN);
-                        ivPWMenu.Items[6].Click += new System.EventHandler(this.RevertSVN);
+                        contextMenu.Items[5].Click += new System.EventHandler(this.CleanupSVN);
+                        contextMenu.Items[6].Click += new System.EventHandler(this.RevertSVN);
 
-                        ivPWMenu.Items[8].Click += new System.EventHandler(this.ReloadTask);
-                        ivPWMenu.Items[10].Click += new System.EventHandler(this.SearchTask);
+                        contextMenu.Items[8].Click += new System.EventHandler(this.ReloadTask);
+                        contextMenu.Items[10].Click += new System.EventHandler(this.SearchTask);
                     }
 
                     // If the selection was cancelled in the save prompt, the menu is not shown for
                     // a quest the user did not switch to.
                     if (!treeViewSelectedCancel)
                     {
-                        ivPWMenu.Show(treeView, new Point(e.X, e.Y));
+                        contextMenu.Show(treeView, new Point(e.X, e.Y));
                     }
                 }
             }

@@ -62,16 +62,16 @@ namespace MMOTaskEditor
                 }
                 else if (CfgMgrTask.equip.ContainsKey(items.itemid[i]))
                 {
-                    cfg.equip.Equip itembasic = CfgMgrTask.equip[items.itemid[i]];
-                    ListViewItem showItem = listView.Items.Add(Convert.ToString(itembasic.id), itembasic.name, 0);
+                    cfg.equip.Equip equip = CfgMgrTask.equip[items.itemid[i]];
+                    ListViewItem showItem = listView.Items.Add(Convert.ToString(equip.id), equip.name, 0);
                     string strType = "装备";
-                    if (itembasic.type == 18) strType = "手镯";
-                    else if (itembasic.type == 19) strType = "项链";
-                    else if (itembasic.type == 20) strType = "戒指";
-                    else if (itembasic.type == 21) strType = "武器";
-                    else if (itembasic.type == 22) strType = "衣服";
-                    else if (itembasic.type == 23) strType = "帽子";
-                    else if (itembasic.type == 24) strType = "鞋子";
+                    if (equip.type == 18) strType = "手镯";
+                    else if (equip.type == 19) strType = "项链";
+                    else if (equip.type == 20) strType = "戒指";
+                    else if (equip.type == 21) strType = "武器";
+                    else if (equip.type == 22) strType = "衣服";
+                    else if (equip.type == 23) strType = "帽子";
+                    else if (equip.type == 24) strType = "鞋子";
                     showItem.SubItems.Add(strType);
                     showItem.SubItems.Add(Convert.ToString(items.itemcount[i]));
                     showItem.SubItems.Add(Convert.ToString(items.itemprob[i]));
@@ -80,8 +80,8 @@ namespace MMOTaskEditor
                 }
                 else if (CfgMgrTask.fragment.ContainsKey(items.itemid[i]))
                 {
-                    cfg.equip.Fragment itembasic = CfgMgrTask.fragment[items.itemid[i]];
-                    ListViewItem showItem = listView.Items.Add(Convert.ToString(itembasic.id), itembasic.name, 0);
+                    cfg.equip.Fragment fragment = CfgMgrTask.fragment[items.itemid[i]];
+                    ListViewItem showItem = listView.Items.Add(Convert.ToString(fragment.id), fragment.name, 0);
                     string strType = "碎片";
                     showItem.SubItems.Add(strType);
                     showItem.SubItems.Add(Convert.ToString(items.itemcount[i]));
@@ -91,8 +91,8 @@ namespace MMOTaskEditor
                 }
                 else if (CfgMgrTask.petfragment.ContainsKey(items.itemid[i]))
                 {
-                    cfg.pet.PetFragment itembasic = CfgMgrTask.petfragment[items.itemid[i]];
-                    ListViewItem showItem = listView.Items.Add(Convert.ToString(itembasic.id), itembasic.name, 0);
+                    cfg.pet.PetFragment petFragment = CfgMgrTask.petfragment[items.itemid[i]];
+                    ListViewItem showItem = listView.Items.Add(Convert.ToString(petFragment.id), petFragment.name, 0);
                     string strType = "伙伴碎片";
                     showItem.SubItems.Add(strType);
                     showItem.SubItems.Add(Convert.ToString(items.itemcount[i]));
@@ -134,24 +134,24 @@ namespace MMOTaskEditor
                     }
                     else if (CfgMgrTask.equip.ContainsKey(id))
                     {
-                        cfg.equip.Equip itembasic = CfgMgrTask.equip[id];
-                        showItem = listView.Items.Add(Convert.ToString(id), itembasic.name, 0);
+                        cfg.equip.Equip equip = CfgMgrTask.equip[id];
+                        showItem = listView.Items.Add(Convert.ToString(id), equip.name, 0);
                         string strType = "装备";
-                        if (itembasic.type == 18) strType = "手镯";
-                        else if (itembasic.type == 19) strType = "项链";
-                        else if (itembasic.type == 20) strType = "戒指";
-                        else if (itembasic.type == 21) strType = "武器";
-                        else if (itembasic.type == 22) strType = "衣服";
-                        else if (itembasic.type == 23) strType = "帽子";
-                        else if (itembasic.type == 24) strType = "鞋子";
+                        if (equip.type == 18) strType = "手镯";
+                        else if (equip.type == 19) strType = "项链";
+                        else if (equip.type == 20) strType = "戒指";
+                        else if (equip.type == 21) strType = "武器";
+                        else if (equip.type == 22) strType = "衣服";
+                        else if (equip.type == 23) strType = "帽子";
+                        else if (equip.type == 24) strType = "鞋子";
                         showItem.SubItems.Add(strType);
                         showItem.SubItems.Add(Convert.ToString(1));
                         showItem.SubItems.Add(Convert.ToString(0));
                     }
                     else if (CfgMgrTask.fragment.ContainsKey(id))
                     {
-                        cfg.equip.Fragment itembasic = CfgMgrTask.fragment[id];
-                        showItem = listView.Items.Add(Convert.ToString(id), itembasic.name, 0);
+                        cfg.equip.Fragment fragment = CfgMgrTask.fragment[id];
+                        showItem = listView.Items.Add(Convert.ToString(id), fragment.name, 0);
                         string strType = "碎片";
                         showItem.SubItems.Add(strType);
                         showItem.SubItems.Add(Convert.ToString(1));
@@ -159,8 +159,8 @@ namespace MMOTaskEditor
                     }
                     else if (CfgMgrTask.petfragment.ContainsKey(id))
                     {
-                        cfg.pet.PetFragment itembasic = CfgMgrTask.petfragment[id];
-                        showItem = listView.Items.Add(Convert.ToString(id), itembasic.name, 0);
+                        cfg.pet.PetFragment petFragment = CfgMgrTask.petfragment[id];
+                        showItem = listView.Items.Add(Convert.ToString(id), petFragment.name, 0);
                         string strType = "伙伴碎片";
                         showItem.SubItems.Add(strType);
                         showItem.SubItems.Add(Convert.ToString(1));

@@ -203,15 +203,15 @@ namespace MMOTaskEditor
                         {
                             // The faction dialog is given this list and is expected to fill it.
                             // The result is read from the list, not from the dialog result.
-                            List<int> settting = new List<int>();
-                            SelectProfessionDlg dlg1 = new SelectProfessionDlg(settting, true);
+                            List<int> professionIds = new List<int>();
+                            SelectProfessionDlg dlg1 = new SelectProfessionDlg(professionIds, true);
                             dlg1.ShowDialog();
-                            if (settting.Count > 0)
+                            if (professionIds.Count > 0)
                             {
                                 // The new row is last, so its index is Count - 1.
                                 int index = listView.Items.Count - 1;
-                                itemProfessionDic[index] = settting[0];
-                                item.SubItems.Add(getProfessionDesc(settting[0]));
+                                itemProfessionDic[index] = professionIds[0];
+                                item.SubItems.Add(getProfessionDesc(professionIds[0]));
                             }
                             else item.SubItems.Add("");
                         }
@@ -241,23 +241,23 @@ namespace MMOTaskEditor
         {
             if (listView.SelectedItems == null || listView.SelectedItems.Count < 1) return;
 
-            int id = listView.SelectedItems[0].Index;
-            List<int> settting = new List<int>();
-            if (itemProfessionDic.ContainsKey(id))
-                settting.Add(itemProfessionDic[id]);
+            int rowIndex = listView.SelectedItems[0].Index;
+            List<int> professionIds = new List<int>();
+            if (itemProfessionDic.ContainsKey(rowIndex))
+                professionIds.Add(itemProfessionDic[rowIndex]);
             
-            SelectProfessionDlg dlg = new SelectProfessionDlg(settting, true);
+            SelectProfessionDlg dlg = new SelectProfessionDlg(professionIds, true);
             DialogResult result = dlg.ShowDialog();
             // An empty list clears the cell and drops any dictionary entry for this row.
-            if (settting.Count > 0)
+            if (professionIds.Count > 0)
             {
-                listView.SelectedItems[0].SubItems[3].Text = getProfessionDesc(settting[0]);
-                itemProfessionDic[id] = settting[0];
+                listView.SelectedItems[0].SubItems[3].Text = getProfessionDesc(professionIds[0]);
+                itemProfessionDic[rowIndex] = professionIds[0];
             }
             else
             {
                 listView.SelectedItems[0].SubItems[3].Text = "";
-                itemProfessionDic.Remove(id);
+                itemProfessionDic.Remove(rowIndex);
             }
         }
 

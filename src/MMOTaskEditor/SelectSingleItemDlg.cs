@@ -119,27 +119,27 @@ namespace MMOTaskEditor
                     tnQuest.Nodes.Add(id6.ToString(), itemInfo6.name, 0, 0);
                 }
                 TreeNode tnEquip = this.treeView.Nodes.Add("装备");
-                TreeNode tnEquipFaceclose = tnEquip.Nodes.Add("手镯");
-                TreeNode tnEquipHead = tnEquip.Nodes.Add("项链");
-                TreeNode tnEquipHands = tnEquip.Nodes.Add("戒指");
+                TreeNode tnEquipBracelet = tnEquip.Nodes.Add("手镯");
+                TreeNode tnEquipNecklace = tnEquip.Nodes.Add("项链");
+                TreeNode tnEquipRing = tnEquip.Nodes.Add("戒指");
                 TreeNode tnEquipMainhand = tnEquip.Nodes.Add("武器");
                 TreeNode tnEquipBody = tnEquip.Nodes.Add("衣服");
-                TreeNode tnEquipNeck = tnEquip.Nodes.Add("帽子");
+                TreeNode tnEquipHat = tnEquip.Nodes.Add("帽子");
                 TreeNode tnEquipFoot = tnEquip.Nodes.Add("鞋子");
                 foreach (cfg.equip.Equip equip in cfg.CfgMgrTask.equip.Values)
                 {
                     // Only equipment types 18-24 get a node. Other types are left out of the tree.
                     if (equip.type == 18)
                     {
-                        tnEquipFaceclose.Nodes.Add(equip.id.ToString(), equip.name, 0, 0);
+                        tnEquipBracelet.Nodes.Add(equip.id.ToString(), equip.name, 0, 0);
                     }
                     else if (equip.type == 19)
                     {
-                        tnEquipHead.Nodes.Add(equip.id.ToString(), equip.name, 0, 0);
+                        tnEquipNecklace.Nodes.Add(equip.id.ToString(), equip.name, 0, 0);
                     }
                     else if (equip.type == 20)
                     {
-                        tnEquipHands.Nodes.Add(equip.id.ToString(), equip.name, 0, 0);
+                        tnEquipRing.Nodes.Add(equip.id.ToString(), equip.name, 0, 0);
                     }
                     else if (equip.type == 21)
                     {
@@ -151,7 +151,7 @@ namespace MMOTaskEditor
                     }
                     else if (equip.type == 23)
                     {
-                        tnEquipNeck.Nodes.Add(equip.id.ToString(), equip.name, 0, 0);
+                        tnEquipHat.Nodes.Add(equip.id.ToString(), equip.name, 0, 0);
                     }
                     else if (equip.type == 24)
                     {

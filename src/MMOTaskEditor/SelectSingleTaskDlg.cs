@@ -20,10 +20,10 @@ namespace MMOTaskEditor
         bool isEditPreTask = true;
         /// <summary>
         /// Lists every task except the one being edited. When isPreTask is true, only tasks with
-        /// countlimit == 1 are listed. A selectedTaskTd above 0 preselects that task; callers pass
+        /// countlimit == 1 are listed. A selectedTaskId above 0 preselects that task; callers pass
         /// 0 for no preselection.
         /// </summary>
-        public SelectSingleTaskDlg(bool isPreTask, int curTaskId,int selectedTaskTd)
+        public SelectSingleTaskDlg(bool isPreTask, int curTaskId,int selectedTaskId)
         {
             InitializeComponent();
 
@@ -53,14 +53,14 @@ namespace MMOTaskEditor
                 }
             }
 
-            if (selectedTaskTd > 0)
+            if (selectedTaskId > 0)
             {
-                TreeNode[] nodes = treeView_Task.Nodes.Find(selectedTaskTd.ToString(),false);
+                TreeNode[] nodes = treeView_Task.Nodes.Find(selectedTaskId.ToString(),false);
                 if( nodes != null && nodes.Length != 0 )
                 {
                     treeView_Task.SelectedNode = nodes[0];
 
-                    label_TaskID.Text = selectedTaskTd.ToString();
+                    label_TaskID.Text = selectedTaskId.ToString();
                     label_TaskName.Text = nodes[0].Text;
                 }
             }
