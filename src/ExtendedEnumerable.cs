@@ -46,8 +46,7 @@ public static class ExtendedEnumerable
         // Returns null, not an empty array, for a null collection, so callers using the result
         // must handle null.
         if (collection == null) return null;
-        List<T> list = new List<T>(collection);
-        return list.ToArray();
+        return new List<T>(collection).ToArray();
     }
 
     public static T[] Sort<T>(this IEnumerable<T> collection, Comparison<T> action)
@@ -182,14 +181,12 @@ public static class ExtendedEnumerable
 
     public static List<T> ToList<T>(this IEnumerable<T> collection)
     {
-        List<T> list = new List<T>(collection);
-        return list;
+        return new List<T>(collection);
     }
 
     public static HashSet<T> ToHashSet<T>(this IEnumerable<T> collection)
     {
-        HashSet<T> list = new HashSet<T>(collection);
-        return list;
+        return new HashSet<T>(collection);
     }
 
     public static double Sum(this IEnumerable<double> collection)

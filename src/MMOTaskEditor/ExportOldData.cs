@@ -333,11 +333,11 @@ namespace MMOTaskEditor
                     if (oldTask.Reward.RewardItem.ItemCount[i] != 0)
                         newTask.reward.rewarditem.itemcount.Add((int)oldTask.Reward.RewardItem.ItemCount[i]);
                 }
-                // Only positive probabilities are kept, and they are narrowed to float.
+                // Only positive probabilities are kept.
                 for (int i = 0; i < oldTask.Reward.RewardItem.ItemProb.Count; ++i)
                 {
                     if (oldTask.Reward.RewardItem.ItemProb[i] > 0)
-                        newTask.reward.rewarditem.itemprob.Add((float)oldTask.Reward.RewardItem.ItemProb[i]);
+                        newTask.reward.rewarditem.itemprob.Add(oldTask.Reward.RewardItem.ItemProb[i]);
                 }
 
                 // The file path is built by plain concatenation. For example, filepath "a\b" gives

@@ -334,9 +334,7 @@ namespace MMOTaskEditor
                 if (task.filepath == null || task.filepath.Length == 0)
                     task.filepath = task.id.ToString();
                 string xmlFilePath = workspacePath + "\\" + task.filepath + ".xml";
-                bool retVal = SaveSingleTaskToFile(task, xmlFilePath);
-
-                if (retVal)
+                if (SaveSingleTaskToFile(task, xmlFilePath))
                 {
                     // Version-control registration and the ID counter bump happen only after the
                     // file has been written. This way a failed write does not consume an ID or add
@@ -348,10 +346,9 @@ namespace MMOTaskEditor
                         baseTaskID += 1;
                         SaveAppSettings();
                     }
-                    TreeNode node = null;
                     // The task is added to the tree for both new and existing tasks. The node is
                     // auto-selected only for new ones.
-                    node = DataAddTree(task.id);
+                    TreeNode node = DataAddTree(task.id);
                     if (node != null & isNewTask)
                         treeView.SelectedNode = node;
 
@@ -531,8 +528,7 @@ namespace MMOTaskEditor
             }
             catch (Exception exc)
             {
-                string message = String.Format("保存任务失败: {0}", exc.ToString());
-                MessageBox.Show(message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(String.Format("保存任务失败: {0}", exc.ToString()), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
 
@@ -944,9 +940,7 @@ namespace MMOTaskEditor
         {
             if (curTask == null)
                 return;
-            string str1 = curTask.basic.hints.unacceptedhint;
-            string str2 = curTask.basic.hints.donehint;
-            SetMoreTaskHintDlg dlg = new SetMoreTaskHintDlg(this, str1, str2);
+            SetMoreTaskHintDlg dlg = new SetMoreTaskHintDlg(this, curTask.basic.hints.unacceptedhint, curTask.basic.hints.donehint);
             DialogResult retVal = dlg.ShowDialog();
             if (retVal == DialogResult.OK)
             {

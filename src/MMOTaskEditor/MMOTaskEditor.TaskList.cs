@@ -515,8 +515,7 @@ namespace MMOTaskEditor
                             {
                                 // A blank Task clears the form, so the deleted task is no longer
                                 // shown.
-                                Task noshowtask = new Task();
-                                ShowTask(noshowtask);
+                                ShowTask(new Task());
                             }
                         }
                         catch { }

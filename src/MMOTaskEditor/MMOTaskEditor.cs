@@ -295,8 +295,7 @@ namespace MMOTaskEditor
             }
             catch(System.Exception ex)
             {
-                string str = string.Format("加载csv数据出错: {0}", ex.ToString());
-                MessageBox.Show(str, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(string.Format("加载csv数据出错: {0}", ex.ToString()), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -510,8 +509,7 @@ namespace MMOTaskEditor
                         if (curTask.filepath == null || curTask.filepath.Length == 0)
                             curTask.filepath = curTask.id.ToString();
                         string filepath = workspacePath + "\\" + curTask.filepath + ".xml";
-                        bool ret = SaveSingleTaskToFile(curTask, filepath);
-                        if (!ret)
+                        if (!SaveSingleTaskToFile(curTask, filepath))
                         {
                             // A failed save keeps the window open, so the edits are not lost.
                             e.Cancel = true;
@@ -813,8 +811,7 @@ namespace MMOTaskEditor
                     if (curTask.filepath == null || curTask.filepath.Length == 0)
                         curTask.filepath = curTask.id.ToString();
                     string filepath = workspacePath + "\\" + curTask.filepath + ".xml";
-                    bool ret = SaveSingleTaskToFile(curTask, filepath);
-                    if (!ret)
+                    if (!SaveSingleTaskToFile(curTask, filepath))
                     {
                         e.Cancel = true;
                         treeViewSelectedCancel = true;

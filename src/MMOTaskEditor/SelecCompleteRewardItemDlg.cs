@@ -224,8 +224,7 @@ namespace MMOTaskEditor
             {
                 // Take the row's probability out of the running total before the row is removed.
                 // Only the first selected row is deleted.
-                float subVar = Convert.ToSingle(listView.SelectedItems[0].SubItems[3].Text);
-                totalProb -= subVar;
+                totalProb -= Convert.ToSingle(listView.SelectedItems[0].SubItems[3].Text);
                 label_ProbTotal.Text = Convert.ToString(totalProb);
 
                 listView.Items.Remove(listView.SelectedItems[0]);
@@ -297,8 +296,7 @@ namespace MMOTaskEditor
 
             // The label tracks totalProb after every add, delete or edit, so this is the running
             // total as displayed.
-            float tempTotalProb = Convert.ToSingle(label_ProbTotal.Text);
-            rewardItem.totalprob = tempTotalProb;
+            rewardItem.totalprob = Convert.ToSingle(label_ProbTotal.Text);
 
             rewardItem.randomselectoneitem = checkBox_Random.Checked;
 

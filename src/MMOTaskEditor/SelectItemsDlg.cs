@@ -146,8 +146,7 @@ namespace MMOTaskEditor
                     // here. With a cap of 10, the eleventh add is refused.
                     if (listView.Items.Count == maxSelectItem)
                     {
-                        string tips = "最多只能添加"+ maxSelectItem +"种物品！";
-                        MessageBox.Show(tips, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show("最多只能添加"+ maxSelectItem +"种物品！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
 

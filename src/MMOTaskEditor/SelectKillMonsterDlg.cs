@@ -130,8 +130,7 @@ namespace MMOTaskEditor
                     // do not count toward it.
                     if (listView.Items.Count == 3)
                     {
-                        string errorString = "最多只能添加" + 3 + "种物品！";
-                        MessageBox.Show(errorString, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("最多只能添加" + 3 + "种物品！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                     Monster monster = null;

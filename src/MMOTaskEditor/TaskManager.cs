@@ -41,8 +41,7 @@ namespace MMOTaskEditor
                 }
                 catch (Exception e)
                 {
-                    String error = String.Format("加载{0}出错: {1}", file, e.ToString());
-                    MessageBox.Show(error, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(String.Format("加载{0}出错: {1}", file, e.ToString()), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // A file that fails to load is reported and skipped, so one bad file does not
                     // stop the rest.
                     continue;
