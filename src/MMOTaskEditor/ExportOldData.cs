@@ -94,13 +94,13 @@ namespace MMOTaskEditor
                             // Role index 1 is used only for Me, and every other speaker gets index
                             // 2.
                             if (oldTask.Base.NpcDialogue[i].Npc == OLD_TASK.DialogueNpcType.Me)
-                                dialogueInfo.role = Enums.EDialogueRoleType[1];
+                                dialogueInfo.role = Enums.EDialogueRoleType[(int)EDialogueRoleType.Role];
                             else
-                                dialogueInfo.role = Enums.EDialogueRoleType[2];
+                                dialogueInfo.role = Enums.EDialogueRoleType[(int)EDialogueRoleType.Npc];
                             if (oldTask.Base.NpcDialogue[i].Pos == OLD_TASK.DialoguePos.Left)
-                                dialogueInfo.pos = Enums.EDialoguePosType[1];
+                                dialogueInfo.pos = Enums.EDialoguePosType[(int)EDialoguePosType.Left];
                             else
-                                dialogueInfo.pos = Enums.EDialoguePosType[2];
+                                dialogueInfo.pos = Enums.EDialoguePosType[(int)EDialoguePosType.right];
                             // An action outside these four leaves action at whatever DialogueInfo
                             // starts with.
                             if (oldTask.Base.NpcDialogue[i].Action == OLD_TASK.DialogueAction.Next)
@@ -130,13 +130,13 @@ namespace MMOTaskEditor
                                 dialogueInfo.npcid = -1;
                             dialogueInfo.dialogcontent = oldTask.Base.Undone[i].DialogContent;
                             if (oldTask.Base.Undone[i].Npc == OLD_TASK.DialogueNpcType.Me)
-                                dialogueInfo.role = Enums.EDialogueRoleType[1];
+                                dialogueInfo.role = Enums.EDialogueRoleType[(int)EDialogueRoleType.Role];
                             else
-                                dialogueInfo.role = Enums.EDialogueRoleType[2];
+                                dialogueInfo.role = Enums.EDialogueRoleType[(int)EDialogueRoleType.Npc];
                             if (oldTask.Base.Undone[i].Pos == OLD_TASK.DialoguePos.Left)
-                                dialogueInfo.pos = Enums.EDialoguePosType[1];
+                                dialogueInfo.pos = Enums.EDialoguePosType[(int)EDialoguePosType.Left];
                             else
-                                dialogueInfo.pos = Enums.EDialoguePosType[2];
+                                dialogueInfo.pos = Enums.EDialoguePosType[(int)EDialoguePosType.right];
                             if (oldTask.Base.Undone[i].Action == OLD_TASK.DialogueAction.Next)
                                 dialogueInfo.action = Enums.EDialogueActionType[1];
                             else if (oldTask.Base.Undone[i].Action == OLD_TASK.DialogueAction.Link)
@@ -163,13 +163,13 @@ namespace MMOTaskEditor
                                 dialogueInfo.npcid = -1;
                             dialogueInfo.dialogcontent = oldTask.Base.Success[i].DialogContent;
                             if (oldTask.Base.Success[i].Npc == OLD_TASK.DialogueNpcType.Me)
-                                dialogueInfo.role = Enums.EDialogueRoleType[1];
+                                dialogueInfo.role = Enums.EDialogueRoleType[(int)EDialogueRoleType.Role];
                             else
-                                dialogueInfo.role = Enums.EDialogueRoleType[2];
+                                dialogueInfo.role = Enums.EDialogueRoleType[(int)EDialogueRoleType.Npc];
                             if (oldTask.Base.Success[i].Pos == OLD_TASK.DialoguePos.Left)
-                                dialogueInfo.pos = Enums.EDialoguePosType[1];
+                                dialogueInfo.pos = Enums.EDialoguePosType[(int)EDialoguePosType.Left];
                             else
-                                dialogueInfo.pos = Enums.EDialoguePosType[2];
+                                dialogueInfo.pos = Enums.EDialoguePosType[(int)EDialoguePosType.right];
                             if (oldTask.Base.Success[i].Action == OLD_TASK.DialogueAction.Next)
                                 dialogueInfo.action = Enums.EDialogueActionType[1];
                             else if (oldTask.Base.Success[i].Action == OLD_TASK.DialogueAction.Link)

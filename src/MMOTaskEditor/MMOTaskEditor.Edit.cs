@@ -571,7 +571,7 @@ namespace MMOTaskEditor
         {
             if (curTask == null)
                 return;
-            int maxNum = 3;
+            int maxNum = (int)ConstDefine.MaxBaseGiveItemNum;
 
             SelectItemsDlg dlg1 = new SelectItemsDlg(curTask.basic.givenitem, maxNum, false);
             DialogResult retval1 = dlg1.ShowDialog();
@@ -1013,7 +1013,7 @@ namespace MMOTaskEditor
             if (curTask == null)
                 return;
             // At most two items can be granted on acceptance.
-            int maxNum = 2;
+            int maxNum = (int)ConstDefine.MaxAcceptRewardItemNum;
 
             SelectItemsDlg dlg1 = new SelectItemsDlg(curTask.accept.acceptrewarditem, maxNum, false);
             DialogResult retval1 = dlg1.ShowDialog();
@@ -1077,7 +1077,7 @@ namespace MMOTaskEditor
             if (curTask == null)
                 return;
 
-            int maxNum = 3;
+            int maxNum = (int)ConstDefine.MaxCompleteNeedCollectNum;
             SelectItemsDlg dlg1 = new SelectItemsDlg(curTask.complete.collectitem, maxNum, false);
             DialogResult retval1 = dlg1.ShowDialog();
             // At most three collect items. The selection replaces the list on any dialog result,

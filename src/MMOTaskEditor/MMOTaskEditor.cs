@@ -707,9 +707,9 @@ namespace MMOTaskEditor
             if (task != null && !rootTreeNode.Nodes.ContainsKey(strTaskID))
             {
                 if (isReadOnly)
-                    node = rootTreeNode.Nodes.Add(strTaskID, task.filepath, 0, 0);
+                    node = rootTreeNode.Nodes.Add(strTaskID, task.filepath, (int)ETaskImage.FILE, (int)ETaskImage.FILE);
                 else
-                    node = rootTreeNode.Nodes.Add(strTaskID, task.filepath, 1, 1);
+                    node = rootTreeNode.Nodes.Add(strTaskID, task.filepath, (int)ETaskImage.LOCKED, (int)ETaskImage.LOCKED);
             }
 
             if (expanded)

@@ -32,7 +32,7 @@ namespace MMOTaskEditor
         /// Always has four slots, indexed 0..3. A null slot means that event is off. Callers get
         /// the array as it stands, nulls included.
         /// </summary>
-        public xml.cfg.task.FinishSpecialEventData[] finishSpecialEvent = new xml.cfg.task.FinishSpecialEventData[4];
+        public xml.cfg.task.FinishSpecialEventData[] finishSpecialEvent = new xml.cfg.task.FinishSpecialEventData[(int)ConstDefine.MaxCompleteFinishSpecialEventDataNum];
         public bool needFinishAll = false;
         private System.ComponentModel.IContainer components = null;
 

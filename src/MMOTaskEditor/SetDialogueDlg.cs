@@ -107,12 +107,12 @@ namespace MMOTaskEditor
                     );
 
                 // Any side value other than EDialoguePosType[1] shows as right.
-                if (listDialogue[i].pos == xml.cfg.Enums.EDialoguePosType[1])
+                if (listDialogue[i].pos == xml.cfg.Enums.EDialoguePosType[(int)EDialoguePosType.Left])
                     item.SubItems.Add("左边");
                 else
                     item.SubItems.Add("右边");
 
-                if (listDialogue[i].role == xml.cfg.Enums.EDialogueRoleType[1])
+                if (listDialogue[i].role == xml.cfg.Enums.EDialogueRoleType[(int)EDialogueRoleType.Role])
                 {
                     item.SubItems.Add("主角");
                     item.SubItems.Add("");
@@ -189,9 +189,9 @@ namespace MMOTaskEditor
                 info.action = xml.cfg.Enums.EDialogueActionType[4];
 
                 if (item.SubItems[1].Text == "左边")
-                    info.pos = xml.cfg.Enums.EDialoguePosType[1];
+                    info.pos = xml.cfg.Enums.EDialoguePosType[(int)EDialoguePosType.Left];
                 else
-                    info.pos = xml.cfg.Enums.EDialoguePosType[2];
+                    info.pos = xml.cfg.Enums.EDialoguePosType[(int)EDialoguePosType.right];
 
                 // The speaker id is kept in the item's Name, not in a column. An id above zero
                 // saves as a character line. Zero, a negative value or text that does not parse
@@ -200,12 +200,12 @@ namespace MMOTaskEditor
 
                 if (info.npcid > 0)
                 {
-                    info.role = xml.cfg.Enums.EDialogueRoleType[2];
+                    info.role = xml.cfg.Enums.EDialogueRoleType[(int)EDialogueRoleType.Npc];
                 }
                 else
                 {
                     info.npcid = -1;
-                    info.role = xml.cfg.Enums.EDialogueRoleType[1];
+                    info.role = xml.cfg.Enums.EDialogueRoleType[(int)EDialogueRoleType.Role];
                 }
 
                 info.delay = GetIntFromStr(item.SubItems[4].Text);
