@@ -169,13 +169,13 @@ namespace OLD_TASK
         {
             // Fixed slot counts: 3 hints, 3 given items, 8 monster controllers and 3 show/hide
             // entries. Export loops over these fixed counts, so shorter arrays throw.
-            Hints = new string[3];
-            GivenItemId = new int[3];
-            GivenItemCount = new int[3];
+            Hints = new string[(int)ConstDefine.MaxHintNum];
+            GivenItemId = new int[(int)ConstDefine.MaxBaseGiveItemNum];
+            GivenItemCount = new int[(int)ConstDefine.MaxBaseGiveItemNum];
             CallNpc = new CallNpcInfo();
-            MonsterControllerId = new int[8];
-            MonsterControllerTrigger = new bool[8];
-            ShowHideInfo = new ShowHideItemInfo[3];
+            MonsterControllerId = new int[(int)ConstDefine.MaxMonsterControllerTriggerNum];
+            MonsterControllerTrigger = new bool[(int)ConstDefine.MaxMonsterControllerTriggerNum];
+            ShowHideInfo = new ShowHideItemInfo[(int)ConstDefine.MaxShowHideItemNum];
             CountLimit = 1;
         }
 
@@ -202,20 +202,20 @@ namespace OLD_TASK
             // written before the id list and again before the count list, so the two lists stay
             // parallel.
             int num = 0;
-            for (int i = 0; i < 3;i++)
+            for (int i = 0; i < (int)ConstDefine.MaxBaseGiveItemNum;i++)
             {
                 if (GivenItemId[i] > 0 && GivenItemCount[i] > 0)
                     num++;
             }
             sw.Write(num.ToString() + '\n');
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < (int)ConstDefine.MaxBaseGiveItemNum; i++)
             {
                 if (GivenItemId[i] > 0 && GivenItemCount[i] > 0)
                     sw.Write(GivenItemId[i].ToString() + '\n');
             }
-            // The filter here must match the one at 808, or the ids and counts stop lining up.
+            // The filter here must match the one above, or the ids and counts stop lining up.
             sw.Write(num.ToString() + '\n');
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < (int)ConstDefine.MaxBaseGiveItemNum; i++)
             {
                 if (GivenItemId[i] > 0 && GivenItemCount[i] > 0)
                     sw.Write(GivenItemCount[i].ToString() + '\n');
@@ -223,7 +223,7 @@ namespace OLD_TASK
             CallNpc.Export(sw);
 
             num = 0;
-            for (int i = 0; i < 8;i++ )
+            for (int i = 0; i < (int)ConstDefine.MaxMonsterControllerTriggerNum;i++ )
             {
                 if (MonsterControllerId[i] > 0)
                     num++;
@@ -231,27 +231,27 @@ namespace OLD_TASK
             // A trigger flag is written only for slots with a positive id, keeping it aligned with
             // the id list.
             sw.Write(num.ToString() + '\n');
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < (int)ConstDefine.MaxMonsterControllerTriggerNum; i++)
             {
                 if (MonsterControllerId[i] > 0)
                     sw.Write(MonsterControllerId[i].ToString() + '\n');
             }
             sw.Write(num.ToString() + '\n');
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < (int)ConstDefine.MaxMonsterControllerTriggerNum; i++)
             {
                 if (MonsterControllerId[i] > 0)
                     sw.Write(MonsterControllerTrigger[i].ToString().ToLower() + '\n');
             }
 
             num = 0;
-            for(int i=0; i<3; i++)
+            for(int i=0; i<(int)ConstDefine.MaxShowHideItemNum; i++)
             {
                 if (ShowHideInfo[i] != null) num++;
             }
             // Null slots are skipped, and the count written first tells the reader how many
             // entries follow.
             sw.Write(num.ToString() + '\n');
-            for (int i = 0; i < 3;i++ )
+            for (int i = 0; i < (int)ConstDefine.MaxShowHideItemNum;i++ )
             {
                 if (ShowHideInfo[i] != null)
                     ShowHideInfo[i].Export(sw);

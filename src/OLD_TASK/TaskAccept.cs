@@ -75,8 +75,8 @@ namespace OLD_TASK {
 	    public TaskAccept() {
 		    // Two fixed accept-reward slots. Export indexes 0 and 1 directly, so both arrays must
 		    // keep at least two elements.
-		    AcceptRewardId = new int[2];
-		    AcceptRewardCount = new int[2];
+		    AcceptRewardId = new int[(int)ConstDefine.MaxAcceptRewardItemNum];
+		    AcceptRewardCount = new int[(int)ConstDefine.MaxAcceptRewardItemNum];
 	    }
 
 	    /// <summary>
@@ -123,19 +123,19 @@ namespace OLD_TASK {
 		    // before the id list and again before the count list. Example: ids {5, 0}, counts {3,
 		    // 7} give "1\n5\n1\n3\n".
 		    int count = 0;
-		    for( int i = 0; i < 2; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxAcceptRewardItemNum; i++ ) {
 			    if( AcceptRewardId[i] > 0 && AcceptRewardCount[i] > 0 )
 				    count++;
 		    }
 		    
 		    sw.Write( count.ToString() + "\n" );
-		    for( int i = 0; i < 2; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxAcceptRewardItemNum; i++ ) {
 			    if( AcceptRewardId[i] > 0 && AcceptRewardCount[i] > 0 )
 				    sw.Write( AcceptRewardId[i].ToString() + "\n" );
 		    }
 
 		    sw.Write( count.ToString() + "\n" );
-		    for( int i = 0; i < 2; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxAcceptRewardItemNum; i++ ) {
 			    if( AcceptRewardId[i] > 0 && AcceptRewardCount[i] > 0 )
 				    sw.Write( AcceptRewardCount[i].ToString() + "\n" );
 		    }

@@ -222,13 +222,13 @@ namespace OLD_TASK {
 	    /// loops over exactly these counts, so the arrays must not be shorter.
 	    /// </summary>
 	    public TaskComplete() {
-		    CollectItemId = new int[3];
-		    CollectItemCount = new int[3];
+		    CollectItemId = new int[(int)ConstDefine.MaxCompleteNeedCollectNum];
+		    CollectItemCount = new int[(int)ConstDefine.MaxCompleteNeedCollectNum];
 		    KillMonster = new KillMonsterData[3];
 		    NeedKillMonster = true;
 		    Location = new LocationRangeData();
             NpcLocation = new LocationRangeData();
-		    FinishSpecialEvent = new FinishSpecialEventData[4];
+		    FinishSpecialEvent = new FinishSpecialEventData[(int)ConstDefine.MaxCompleteFinishSpecialEventDataNum];
 	    }
 
 	    public void Export( StreamWriter sw ) {
@@ -242,17 +242,17 @@ namespace OLD_TASK {
 		    // Same filtering as the accept rewards, over three slots. A slot is kept only if both
 		    // its id and its count are positive.
 		    int count = 0;
-		    for( int i = 0; i < 3; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxCompleteNeedCollectNum; i++ ) {
 			    if( CollectItemId[i] > 0 && CollectItemCount[i] > 0 )
 				    count++;
 		    }
 		    sw.Write( count.ToString() + "\n" );
-		    for( int i = 0; i < 3; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxCompleteNeedCollectNum; i++ ) {
 			    if( CollectItemId[i] > 0 && CollectItemCount[i] > 0 )
 				    sw.Write( CollectItemId[i].ToString() + "\n" );
 		    }
 		    sw.Write( count.ToString() + "\n" );
-		    for( int i = 0; i < 3; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxCompleteNeedCollectNum; i++ ) {
 			    if( CollectItemId[i] > 0 && CollectItemCount[i] > 0 )
 				    sw.Write( CollectItemCount[i].ToString() + "\n" );
 		    }
@@ -277,8 +277,8 @@ namespace OLD_TASK {
             NpcLocation.Export(sw);
             // Exactly four special events are always written; null slots become default entries.
             // This section is therefore always 1 + 4 × 5 = 21 lines.
-            sw.Write(4.ToString() + "\n");
-		    for( int i = 0; i < 4; i++ ) {
+            sw.Write(((int)ConstDefine.MaxCompleteFinishSpecialEventDataNum).ToString() + "\n");
+		    for( int i = 0; i < (int)ConstDefine.MaxCompleteFinishSpecialEventDataNum; i++ ) {
 			    FinishSpecialEventData data = FinishSpecialEvent[i];
 			    if( data == null )
 				    data = new FinishSpecialEventData();
@@ -442,10 +442,10 @@ namespace OLD_TASK {
 	    public TaskReward() {
 		    RewardItem = new RewardItem();
 		    transferToLocation = new LocationPointData();
-		    MonsterControllerId = new int[8];
-		    MonsterControllerTrigger = new bool[8];
-		    SkillId = new int[4];
-		    SkillLevel = new int[4];
+		    MonsterControllerId = new int[(int)ConstDefine.MaxMonsterControllerTriggerNum];
+		    MonsterControllerTrigger = new bool[(int)ConstDefine.MaxMonsterControllerTriggerNum];
+		    SkillId = new int[(int)ConstDefine.MaxRewardSkillNum];
+		    SkillLevel = new int[(int)ConstDefine.MaxRewardSkillNum];
 	    }
 
 	    /// <summary>
@@ -476,17 +476,17 @@ namespace OLD_TASK {
 		    // a skipped slot is dropped too. Example: ids {0, 12, 0, …} with triggers {true,
 		    // false, …} give "1\n12\n1\nfalse\n".
 		    int count = 0;
-		    for( int i = 0; i < 8; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxMonsterControllerTriggerNum; i++ ) {
 			    if( MonsterControllerId[i] > 0 )
 				    count++;
 		    }
 		    sw.Write( count.ToString() + "\n" );
-		    for( int i = 0; i < 8; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxMonsterControllerTriggerNum; i++ ) {
 			    if( MonsterControllerId[i] > 0 )
 				    sw.Write( MonsterControllerId[i].ToString() + "\n" );
 		    }
 		    sw.Write( count.ToString() + "\n" );
-		    for( int i = 0; i < 8; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxMonsterControllerTriggerNum; i++ ) {
 			    if( MonsterControllerId[i] > 0 )
 				    sw.Write( MonsterControllerTrigger[i].ToString().ToLower() + "\n" );
 		    }
@@ -494,17 +494,17 @@ namespace OLD_TASK {
 		    sw.Write( FactionExp.ToString() + "\n" );
 		    // A skill slot is kept when its id is positive, whatever its level.
 		    count = 0;
-		    for( int i = 0; i < 4; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxRewardSkillNum; i++ ) {
 			    if( SkillId[i] > 0 )
 				    count++;
 		    }
 		    sw.Write( count.ToString() + "\n" );
-		    for( int i = 0; i < 4; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxRewardSkillNum; i++ ) {
 			    if( SkillId[i] > 0 )
 				    sw.Write( SkillId[i].ToString() + "\n" );
 		    }
 		    sw.Write( count.ToString() + "\n" );
-		    for( int i = 0; i < 4; i++ ) {
+		    for( int i = 0; i < (int)ConstDefine.MaxRewardSkillNum; i++ ) {
 			    if( SkillId[i] > 0 )
 				    sw.Write( SkillLevel[i].ToString() + "\n" );
 		    }
