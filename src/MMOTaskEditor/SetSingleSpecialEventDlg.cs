@@ -93,7 +93,7 @@ namespace MMOTaskEditor
                 {
                     comboBoxPlayCGType.Enabled = true;
                 }
-                else if (data.eventtype == xml.cfg.Enums.EFinishSpecialEventType[4])//到达指定位置
+                else if (data.eventtype == xml.cfg.Enums.EFinishSpecialEventType[4])//完成副本
                 {
                     buttonLocation.Enabled = true;
                 }    
@@ -136,7 +136,7 @@ namespace MMOTaskEditor
                 textBoxTargetID.Enabled = false;
                 textBoxCount.Enabled = false;
             }
-            else if (comboBoxEventType.SelectedIndex == 3)//到达指定位置
+            else if (comboBoxEventType.SelectedIndex == 3)//完成副本
             {
                 textBoxTargetID.Enabled = false;
                 textBoxCount.Enabled = true;
@@ -146,7 +146,7 @@ namespace MMOTaskEditor
             {   
                 comboBoxPlayCGType.Enabled = true;
             }
-            if (comboBoxEventType.SelectedIndex == 3)//到达指定位置
+            if (comboBoxEventType.SelectedIndex == 3)//完成副本
             {   
                 buttonLocation.Enabled = true;
             }
@@ -264,7 +264,7 @@ namespace MMOTaskEditor
                             playCGType = xml.cfg.Enums.EPlayingCGType[3];
                         }
                     }
-                    else if (comboBoxEventType.SelectedIndex == 3) //到达指定位置
+                    else if (comboBoxEventType.SelectedIndex == 3) //完成副本
                     {
                         eventType = xml.cfg.Enums.EFinishSpecialEventType[4];
                         try
